@@ -1,0 +1,8 @@
+namespace NormeVan
+{
+    public enum ConnectionNotificationStatus
+    {
+        ConnectionAvailable = 0,
+        ConnectionNotAvailable = 1,
+    }
+}

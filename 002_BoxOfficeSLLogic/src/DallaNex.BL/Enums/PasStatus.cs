@@ -1,0 +1,8 @@
+namespace DallaNex.BL.Enums
+{
+    public enum PasStatus
+    {
+        Ongeldig = 0,
+        Geldig = 10,
+    }
+}

@@ -1,0 +1,26 @@
+namespace DallaNex.BL.Enums
+{
+    /// <summary>
+    /// Printer types
+    /// </summary>
+    public enum PrinterTypes
+    {
+        /// <summary>
+        /// None
+        /// </summary>
+        NoPrinter,
+        /// <summary>
+        /// Boca Printer 
+        /// </summary>
+        BocaPrinter,
+        /// <summary>
+        /// eTicketPrinter - Normal printer
+        /// </summary>
+        ETicketPrinter,
+        /// <summary>
+        /// Bon ticket printer
+        /// </summary>
+        BonTicketPrinter 
+    }
+
+}

@@ -1,0 +1,85 @@
+namespace DallaNex.BL.Enums
+{
+    public enum Rollen
+    {
+        WebsiteDocumentManagement,
+        SecurityUserManagement,
+        RoleGroupManagement,
+        EventManagement,
+        GenreManagement,
+        LocatieManagement,
+        UitvoerderManagement,
+        ProductManagement,
+        TicketTypeManagement,
+        FileEditing,
+        RangManagement,
+        GroepManagement,
+        RolegroupManagement,
+        KassaManagement,
+        Sale,
+        VisitorManagement,
+        Statistics,
+        ShowStatistics, //ShowStatistics = Voorstellingsinformatie
+        VisitorStatistics, // Bezoekersinformatie
+        DayStatistics, // Dagstatistieken
+        SaleStatistics, // Verkoopinformatie
+        RoomManagement,
+        TicketLayoutManagement,
+        EventtypeManagement,
+        ConfiguratieManagement,
+        PrijsManagement,
+        CapaciteitenManagement,
+        Reserveren,
+        KenmerkenManagement,
+        PasManagement,
+        AbonnementTypenManagement,
+        VerkopenBijUitverkocht, // Toestaan nabestelling
+        ExactExport,
+        OpnieuwAfhalen,
+        KasOpmaakVerwijderen,
+        TestkaartjeUitprinten,
+        MaccsboxCodeManagement,
+        FactuurManagement,
+        ReserveringenLatenVervallen,
+        BetaalwijzenManagement,
+        Terugboeken,
+        DagverslagInzien, // Kassa dagverslag
+        WeekverslagInzien, // Kassa weekverslag
+        PackageManagement,
+        MemberManagement,
+        SharingItems, // Kan "Delen Enabled" aanzetten
+        ChangeSharingLevelOnEdit, // Kan sharing level aanpassen of verwijderen bij editen
+        TicketTemplateManagement,
+        KasOpmaakSluiten,
+        TerugboekenAndereKassa,
+        BookTicketsBeyondDayClosure,
+        TimeSlotManagement,
+        FestivalManagement,
+        RegioManagement,
+        KijkwijzerManagement,
+        GeneratePasPrinterTemplate,
+        KasOpmaakVoorAndereKassaMaken,
+        LoginInWebversion, 
+        CapacityShiftManagement,
+        ScannerManagement,
+        ContigentenInKassaAanpassen,
+        BookTicketsInPast,
+        BookTicketsInPastRestricted,
+        IgnoreOrderRules,
+        KasOpmaakShowOmzet,
+        CanEditPassesInBoxOffice,
+        CanEditPassesBarcodeInBoxOffice,
+        DeActivateWallet,
+        CanEditTicketTypeAndPriceDirectlyBoxOffice,
+        CanWithdrawExtraCash,
+        CanEditProductPrices,
+        CanConfigLayoutBarRegister,
+        SecurityUserCanAccessBarHorecaProducts,
+        SecurityUserCanAddDiscountsInBoxoffice,
+        FotoboekGroepManagement,
+        FotoboekManagement,
+        FotoManagement,
+        FotograafManagement,
+        NieuwsManagement
+    }
+}

@@ -1,0 +1,12 @@
+namespace DallaNex.BL.Enums
+{
+    public enum TransactieStatus
+    {
+        c, /* Beëindigd (Closed) */
+        m, /* In bewerking (Mutation) */
+        r, /* Gereserveerd */
+        l, /* Geannuleerd (Liquidated) */
+        w, /* Wachtlijst */
+        x  /* Wachtlijst en geannuleerd */
+    }
+}

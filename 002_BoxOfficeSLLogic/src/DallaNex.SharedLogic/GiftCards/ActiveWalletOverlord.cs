@@ -1,0 +1,13 @@
+namespace DallaNex.SharedLogic.GiftCards
+{
+    public enum GiftCardKind
+    {
+        BioscoopBon,
+        Cineville,
+        ActiveWalletAsUnit,
+        ActiveWalletAsWallet,
+        InterSolveCoupon,
+        InterSolveGiftCardMusea,
+        None
+    }
+}

@@ -1,0 +1,9 @@
+namespace DallaNex.SharedLogic.GiftCards
+{
+    public enum ProblemType
+    {
+        Exception,
+        Tip,
+        UserProblem
+    }
+}
