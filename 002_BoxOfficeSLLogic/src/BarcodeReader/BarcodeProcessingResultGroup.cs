@@ -28,6 +28,11 @@ namespace BarcodeReader
         /// <summary>
         /// Generic PSS 'System Error'
         /// </summary>
-        SystemError
+        SystemError,
+        TicketOk = OkToEnter,
+        TicketFailureButEntryAllowed = OkButDoNotEnter,
+        TicketFailureNoAdmittance = SolveAtDoor,
+        Failure = SystemError,
+        ExitCounted
     }
 }

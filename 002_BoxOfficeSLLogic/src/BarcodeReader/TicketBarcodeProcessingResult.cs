@@ -65,6 +65,29 @@ namespace BarcodeReader
         // -------------
         // | DEAL LIMITS
         // -------------
-        CanNotScanDeal
+        CanNotScanDeal,
+        None = NullMessage,
+        TicketOk = Okay,
+        TicketAlreadyScanned = AlreadyScanned,
+        TicketShowTimeNotStarted = ShowTimeFuture,
+        TicketShowTimeEnded = ShowTimePast,
+        TicketWrongLocation = ScannedAtWrongLocation,
+        TicketNoPayment = NotPaid,
+        TicketCardNotValid = CardNotValid,
+        TicketShouldUseCard = ShouldUseCard,
+        TicketShouldUseTicket = ShouldUseTicket,
+        TicketOwnerIsBlocked = BlackList,
+        DealScanError = CanNotScanDeal,
+        ExitCounted = ExitBarcodeCounted,
+        ExitError = ExitBarcodeError,
+        ExitCountedWithTicket = ExitByTicket,
+        ExitErrorWithTicket = NotInside,
+        ExternalBarcodeScannedOk = ExternalBarcodeOK,
+        ExternalBarcodeScannedError = ExternalBarcodeError,
+        CardMetaDataCounted = SetMetaData,
+        CardMetaDataError = SetMetaDataError,
+        CardScannerLocationSet = SetScannerLocation,
+        CardScannerLocationNotScanner = SetScannerLocation_ScannerNotFound,
+        CardScannerLocationNotLocation = SetScannerLocation_LocationNotFound
     }
 }

@@ -10,7 +10,6 @@ namespace NormeVan.DomainServiceBoxOffice {
     using DallaNex.BL.Enums;
     using DallaNex.SharedLogic.GiftCards;
     using BoxOffice.Model;
-    using LogicModelConversion;
     
     
     /// <summary>

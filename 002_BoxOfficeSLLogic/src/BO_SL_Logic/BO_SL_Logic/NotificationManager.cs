@@ -3,7 +3,6 @@ using System.Reactive.Subjects;
 using System.Reactive.Linq;
 using BoxOffice.Model;
 using DallaNex.SharedLogic.Services;
-using BoxOfficeSL.Logic;
 
 namespace NormeVan
 {

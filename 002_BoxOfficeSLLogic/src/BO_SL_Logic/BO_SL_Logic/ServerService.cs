@@ -5,7 +5,6 @@ using System.Reactive.Subjects;
 using System.ServiceModel;
 using System.ServiceModel.DomainServices.Client;
 using BoxOffice.Model;
-using BoxOfficeSL.Logic;
 
 namespace NormeVan
 {

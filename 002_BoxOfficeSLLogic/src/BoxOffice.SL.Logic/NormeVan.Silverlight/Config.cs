@@ -75,7 +75,7 @@ namespace NormeVan {
                     return retValue;
                 }
                 else {
-                    retValue = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments) + path;
+                    retValue = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments) + path.Replace('\\', Path.DirectorySeparatorChar);
                 }
                 return retValue;
             }

@@ -9,13 +9,9 @@ namespace NormeVan.DomainServiceBoxOffice
     using System.ServiceModel.DomainServices.Client.ApplicationServices;
     using BoxOffice.Model;
     using NormeVan.Model;
-    using TicketSystem.SportsTickets.Model.Print;
     using DallaNex.BL.Enums;
-using DallaNex.SharedLogic.Printing;
 using DallaNex.SharedLogic.Services;
 using DallaNex.SharedLogic.GiftCards;
-using DallaNex.PhysicalTicketsComponent.Model;
-using DallaNex.Main.Model;
 
     /// <summary>
     /// This base context can be used to simplify working with DomainService data.

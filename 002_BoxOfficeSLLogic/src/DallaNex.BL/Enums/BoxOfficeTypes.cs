@@ -4,6 +4,11 @@ namespace DallaNex.BL.Enums
     {
         TicketBoxoffice = 0,
         ExclusiveHoreca = 1,
-        MixedBoxOfficeHoreca = 2
+        MixedBoxOfficeHoreca = 2,
+        Restaurant = 3,
+        BarOnly = 4,
+        BarAndBox = 5,
+        HorecaDesktopPrepayment = 6,
+        HorecaDesktopPaymentAtCheckout = 7
     }
 }

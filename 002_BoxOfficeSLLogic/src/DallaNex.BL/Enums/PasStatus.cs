@@ -4,5 +4,7 @@ namespace DallaNex.BL.Enums
     {
         Ongeldig = 0,
         Geldig = 10,
+        Created = Ongeldig,
+        Approved = Geldig
     }
 }

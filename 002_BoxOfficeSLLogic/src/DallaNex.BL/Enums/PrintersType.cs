@@ -20,7 +20,15 @@ namespace DallaNex.BL.Enums
         /// <summary>
         /// Bon ticket printer
         /// </summary>
-        BonTicketPrinter 
+        BonTicketPrinter,
+        None = NoPrinter,
+        Geen = NoPrinter,
+        Boca = BocaPrinter,
+        ETicket = ETicketPrinter,
+        Network = 4,
+        SimplePrintingOnlyOnXprinterP100I,
+        WindowsPrinterForETickets,
+        WindowsPrinterForBons
     }
 
 }

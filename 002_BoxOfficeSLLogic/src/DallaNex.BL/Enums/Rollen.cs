@@ -80,6 +80,16 @@ namespace DallaNex.BL.Enums
         FotoboekManagement,
         FotoManagement,
         FotograafManagement,
-        NieuwsManagement
+        NieuwsManagement,
+        BEZOEKER_BEHEER_SLUIT_CATEGORIEN,
+        BOUserManagerOverrulen,
+        BarKassa,
+        BarcodeRegisterVisitorPass,
+        ChangePriceOfTicket,
+        ChoiceBookbackKassa,
+        SavePassStatus,
+        UserBookback,
+        UserManager,
+        UserTest
     }
 }

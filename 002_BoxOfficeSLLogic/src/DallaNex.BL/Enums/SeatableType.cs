@@ -8,6 +8,8 @@ namespace DallaNex.BL.Enums
         /// <summary>  Blokkeer de zitplaats - tijdelijk buiten gebruik </summary>
         Block,  
         /// <summary> deblokkeer zitplaats </summary>
-        UnBlock
+        UnBlock,
+        Reservation,
+        RemoveReservation
     }
 }

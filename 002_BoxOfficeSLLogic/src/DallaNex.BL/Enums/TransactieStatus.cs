@@ -7,6 +7,21 @@ namespace DallaNex.BL.Enums
         r, /* Gereserveerd */
         l, /* Geannuleerd (Liquidated) */
         w, /* Wachtlijst */
-        x  /* Wachtlijst en geannuleerd */
+        x  /* Wachtlijst en geannuleerd */,
+        Verkocht,
+        Ticket_ingenomen,
+        RESERVERING,
+        Gekozen,
+        Gekocht,
+        New,
+        Booked,
+        Sold,
+        PartialPickUp,
+        Error,
+        Returned,
+        Reservation,
+        Pending,
+        Waitinglist,
+        Gereserveerd
     }
 }

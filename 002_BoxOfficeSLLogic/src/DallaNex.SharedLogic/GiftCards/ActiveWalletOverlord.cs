@@ -8,6 +8,15 @@ namespace DallaNex.SharedLogic.GiftCards
         ActiveWalletAsWallet,
         InterSolveCoupon,
         InterSolveGiftCardMusea,
-        None
+        None,
+        BioscoopbonKaart,
+        Cinema,
+        GeenPaymentType,
+        MuseumKaart,
+        NederlandseBios,
+        Strippenkaart,
+        Wallet,
+        WalletGiftcard,
+        WalletKaart
     }
 }

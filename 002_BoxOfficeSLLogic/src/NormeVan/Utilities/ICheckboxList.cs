@@ -30,6 +30,18 @@ namespace NormeVan
         Information,
         ErrorPopup,
         InformationPopUp,
-        Confirmation
+        Confirmation,
+        None,
+        Success,
+        Info,
+        Message,
+        FirstUse,
+        System,
+        Errors,
+        ErrorMessage,
+        WarningMessage,
+        AccessDenied,
+        Mandatory,
+        Neutral
     }
 }

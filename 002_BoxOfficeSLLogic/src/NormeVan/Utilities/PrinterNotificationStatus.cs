@@ -30,6 +30,18 @@ namespace NormeVan
         TonerLow= 25,
         UserIntervention= 26,
         Waiting= 27,
-        WarmingUp= 28
+        WarmingUp= 28,
+        Unknown = 29,
+        PrinterNotFound,
+        PrinterError,
+        PrinterInitializing,
+        PrinterNotAvailable,
+        PrinterPaused,
+        PrinterPrinting,
+        ProcessingDocument,
+        WaitingOnDocument,
+        PrinterDisconnected,
+        PrinterNotDirect,
+        PrinterOk
     }
 }

@@ -16,6 +16,8 @@ namespace NormeVan
         /// <summary>
         /// Capaciteitsgroep
         /// </summary>
-        CapacityGroup
+        CapacityGroup,
+        AllRgbaSvg,
+        RanksRgbaSvg
     }
 }

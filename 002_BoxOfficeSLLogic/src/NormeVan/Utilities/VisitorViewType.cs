@@ -13,6 +13,9 @@ namespace NormeVan
         /// <summary>
         /// Passes
         /// </summary>
-        Passes
+        Passes,
+        Light,
+        MembershipOrNormal,
+        WithPasses
     }
 }

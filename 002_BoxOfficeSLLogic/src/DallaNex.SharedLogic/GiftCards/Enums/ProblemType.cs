@@ -4,6 +4,8 @@ namespace DallaNex.SharedLogic.GiftCards
     {
         Exception,
         Tip,
-        UserProblem
+        UserProblem,
+        Bug,
+        SilverLightException
     }
 }

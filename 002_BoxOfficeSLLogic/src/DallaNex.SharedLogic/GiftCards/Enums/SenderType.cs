@@ -9,6 +9,8 @@ namespace DallaNex.SharedLogic.GiftCards
         /// <summary>
         /// Sender is the server itself
         /// </summary>
-        ATServer
+        ATServer,
+        BoxOffice,
+        Boxoffice
     }
 }

@@ -31,6 +31,8 @@ namespace DallaNex.SharedLogic.Services
         PromoCodeUnique = 60,
 
         /// <summary>A not Promocode Unique. This means: the code is usable more than 1 time and can be decreased. So it is not Unique.</summary>
-        PromoCodeNotUnique = 61
+        PromoCodeNotUnique = 61,
+        Erxs = 70,
+        WalletCard = 71
     }
 }
