@@ -7,5 +7,10 @@ namespace NormeVan
     {
         public string Name { get; set; }
         public string IpAddress { get; set; }
+
+        public string DisplayText
+        {
+            get { return Name + " (" + IpAddress + ")"; }
+        }
     }
 }
