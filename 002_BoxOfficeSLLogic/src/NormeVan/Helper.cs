@@ -1,4 +1,6 @@
 using System;
+using System.Collections.ObjectModel;
+using System.Linq;
 using DallaNex.BL.Enums;
 using DallaNex.SharedLogic.GiftCards;
 
@@ -92,6 +94,57 @@ namespace NormeVan
         }
 
         #endregion
+
+        #region Betaalwijzen en kaarten
+
+        /// <summary>
+        /// Hoort de betaalwijze bij een wallet (kaarttype van de member)
+        /// </summary>
+        public static bool PaymenTypeIsOfWalletType(this int pPaymentTypeId)
+        {
+            if (Singletons.MemberInstance == null || Singletons.MemberInstance.PaymentTicketWalletTypes == null)
+                return false;
+            return Singletons.MemberInstance.PaymentTicketWalletTypes.Any(x => x.PaymentTypeId == pPaymentTypeId);
+        }
+
+        /// <summary>
+        /// Het bedrag dat in de open transactie met deze betaalwijze betaald wordt (dus van de kaarten af moet)
+        /// </summary>
+        public static decimal TotalAmountToCharge(this int pPaymentTypeId)
+        {
+            BoxOfficeManager lBoxOfficeManager = Singletons.BoxOfficeManagerInstance;
+            if (lBoxOfficeManager == null || lBoxOfficeManager.Order == null)
+                return 0m;
+            return lBoxOfficeManager.Order.PaymentTypesTransactions.Where(x => x.PaymentTypeId == pPaymentTypeId).Sum(x => x.Amount);
+        }
+
+        /// <summary>
+        /// Wat de geactiveerde kaarten samen afschrijven
+        /// </summary>
+        public static decimal TotalAmountCardsReadyForCharging(this ObservableCollection<CardItem> pCardItems)
+        {
+            if (pCardItems == null)
+                return 0m;
+            return pCardItems.Where(x => x.IsActivated).Sum(x => x.AmountToCharge);
+        }
+
+        #endregion
+
+        /// <summary>
+        /// Mag de ingelogde gebruiker de capaciteiten van een voorstelling aanpassen
+        /// </summary>
+        public static bool AccountCanEditCapacities()
+        {
+            return Singletons.AccountInstance != null && Singletons.AccountInstance.IsInRole(Rollen.CapaciteitenManagement);
+        }
+
+        /// <summary>
+        /// De kleuren van de rangen, op volgorde van de rangen van een voorstelling
+        /// </summary>
+        public static readonly string[] RankColors =
+        {
+            "#FF2E7D32", "#FF1565C0", "#FFC62828", "#FFF9A825", "#FF6A1B9A", "#FF00838F", "#FFEF6C00", "#FF4E342E", "#FF546E7A", "#FFAD1457"
+        };
 
         /// <summary>
         /// Het bereik van de dag waarin pDateTime valt: van middernacht tot het einde van die dag

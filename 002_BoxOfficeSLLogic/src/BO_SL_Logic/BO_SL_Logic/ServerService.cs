@@ -18,7 +18,7 @@ namespace NormeVan
 		public static Action<string, string, NotificationType> OnServerExecuteCompleted;
 
 
-		public static IObservable<TEntity> ExecuteServerFunction<TEntity>(InvokeOperation<TEntity> pOperationDelegate, bool pShowMaskWhileLoading = true) where TEntity : ComplexObject
+		public static IObservable<TEntity> ExecuteServerFunction<TEntity>(this InvokeOperation<TEntity> pOperationDelegate, bool pShowMaskWhileLoading = true) where TEntity : ComplexObject
 		{
 			AsyncSubject<TEntity> subject = new AsyncSubject<TEntity>();
 			try
