@@ -1,6 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.Threading;
 using NormeVan;
 using NormeVan.DomainServiceBoxOffice;
 using Xunit;
@@ -9,12 +7,6 @@ namespace BoxOffice.Tests
 {
     public class ServerServiceTests
     {
-        private sealed class QueueContext : SynchronizationContext
-        {
-            public readonly Queue<Action> Work = new Queue<Action>();
-            public override void Post(SendOrPostCallback d, object state) => Work.Enqueue(() => d(state));
-        }
-
         [Fact]
         public void AnOperationThatNoServerAnswersIsReportedAsACommunicationProblem()
         {
@@ -24,12 +16,11 @@ namespace BoxOffice.Tests
             ServerService.StartAfterServerExecute = () => { };
             ServerService.OnServerExecuteCommunicationException = () => lCommunicationProblem = true;
             ServerService.OnServerExecuteError = (pMessage, pType) => lError = pMessage;
-            var lContext = new QueueContext();
-            SynchronizationContext.SetSynchronizationContext(lContext);
+            var lContext = QueueContext.Install();
 
             var lService = new BoxOfficeDomainServices(new Uri("http://unreachable.invalid/NormeVan-DomainServiceBoxOffice-BoxOfficeDomainServices.svc"));
             ServerService.ExecuteServerFunction(lService.KeepAlive()).Subscribe(pResult => { }, pEx => { });
-            while (lContext.Work.Count > 0) lContext.Work.Dequeue()();
+            lContext.RunAll();
 
             Assert.True(lCommunicationProblem);
             Assert.Null(lError);

@@ -883,7 +883,11 @@ namespace NormeVan {
     
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/NormeVan")]
     public sealed class OrderBookbackServerResult : System.ServiceModel.DomainServices.Client.ComplexObject {
+        private bool _allTicketsDeletedOnCurrentShow;
+        
         private int _bookbackedOrderId;
+        
+        private System.Collections.Generic.List<int> _bookbackShows;
         
         private byte[] _clientDoc;
         
@@ -893,11 +897,30 @@ namespace NormeVan {
         
         private bool _hasMessage;
         
+        private bool _isOrderFullyDeleted;
+        
         private string _message;
         
         private NotificationType _notification;
         
         private System.Collections.Generic.List<BoxOffice.Model.OrderDetail> _orderDetails;
+        
+        private System.Nullable<bool> _rightToLeftPrinting;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool AllTicketsDeletedOnCurrentShow {
+            get {
+                return this._allTicketsDeletedOnCurrentShow;
+            }
+            set {
+                if ((this._allTicketsDeletedOnCurrentShow != value)) {
+                    this.RaiseDataMemberChanging("AllTicketsDeletedOnCurrentShow");
+                    this.ValidateProperty("AllTicketsDeletedOnCurrentShow", value);
+                    this._allTicketsDeletedOnCurrentShow = value;
+                    this.RaiseDataMemberChanged("AllTicketsDeletedOnCurrentShow");
+                }
+            }
+        }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int BookbackedOrderId {
@@ -910,6 +933,22 @@ namespace NormeVan {
                     this.ValidateProperty("BookbackedOrderId", value);
                     this._bookbackedOrderId = value;
                     this.RaiseDataMemberChanged("BookbackedOrderId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.ComponentModel.DataAnnotations.DisplayAttribute(AutoGenerateField=false)]
+        public System.Collections.Generic.List<int> BookbackShows {
+            get {
+                return this._bookbackShows;
+            }
+            set {
+                if ((object.ReferenceEquals(this._bookbackShows, value) != true)) {
+                    this.RaiseDataMemberChanging("BookbackShows");
+                    this.ValidateProperty("BookbackShows", value);
+                    this._bookbackShows = value;
+                    this.RaiseDataMemberChanged("BookbackShows");
                 }
             }
         }
@@ -977,6 +1016,21 @@ namespace NormeVan {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool IsOrderFullyDeleted {
+            get {
+                return this._isOrderFullyDeleted;
+            }
+            set {
+                if ((this._isOrderFullyDeleted != value)) {
+                    this.RaiseDataMemberChanging("IsOrderFullyDeleted");
+                    this.ValidateProperty("IsOrderFullyDeleted", value);
+                    this._isOrderFullyDeleted = value;
+                    this.RaiseDataMemberChanged("IsOrderFullyDeleted");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Message {
             get {
                 return this._message;
@@ -1018,6 +1072,21 @@ namespace NormeVan {
                     this.ValidateProperty("OrderDetails", value);
                     this._orderDetails = value;
                     this.RaiseDataMemberChanged("OrderDetails");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<bool> RightToLeftPrinting {
+            get {
+                return this._rightToLeftPrinting;
+            }
+            set {
+                if ((this._rightToLeftPrinting != value)) {
+                    this.RaiseDataMemberChanging("RightToLeftPrinting");
+                    this.ValidateProperty("RightToLeftPrinting", value);
+                    this._rightToLeftPrinting = value;
+                    this.RaiseDataMemberChanged("RightToLeftPrinting");
                 }
             }
         }
