@@ -1,0 +1,142 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.ServiceModel.DomainServices.Client;
+using System.Threading;
+using BoxOffice.Model;
+using BoxOffice.Server;
+using DallaNex.BL.Enums;
+using DallaNex.SharedLogic.Services;
+using NormeVan;
+using NormeVan.Model;
+using Xunit;
+
+namespace BoxOffice.Tests
+{
+    /// <summary>The order rules through BoxOfficeManager as the views use it, against the server stand-in.</summary>
+    public class BoxOfficeManagerTests
+    {
+        private static int _port = 8300;
+        private readonly QueueContext _context;
+        private readonly BoxOfficeManager _manager;
+        private readonly List<string> _notifications = new List<string>();
+
+        public BoxOfficeManagerTests()
+        {
+            ServerService.BeforeServerExecute = pShowMask => { };
+            ServerService.StartAfterServerExecute = () => { };
+            ServerService.OnServerExecuteCompleted = (pMessage, pConfirmation, pNotification) => { };
+            ServerService.OnServerExecuteError = (pMessage, pType) => { };
+            ServerService.OnServerExecuteCommunicationException = () => { };
+            _context = QueueContext.Install();
+            InProcessServices.BaseAddress = new Uri("http://localhost:" + Interlocked.Increment(ref _port) + "/");
+            InProcessServices.Register(InProcessServices.BaseAddress, new BoxOfficeServer());
+            Singletons.BoxOfficeManagerInstance = null;
+            Singletons.RecreateGlobals();
+            Singletons.NotificationManagerInstance.OnSubSystemNotification = pItem => _notifications.Add(pItem.Message);
+            _manager = Singletons.BoxOfficeManagerInstance;
+            _manager.CleanBoxOffice();
+            ShowsQueries.GetShows(_manager);
+            _context.RunAll();
+        }
+
+        /// <summary>Chooses the show and ticket type as the ticket grid does, and adds pCount of it as the "Aanslaan" button does.</summary>
+        private void AddTickets(int pShowId, string pTicketTypeName, int pCount)
+        {
+            _manager.CurrentSelectedShow = _manager.Shows.Single(x => x.Id == pShowId);
+            _context.RunAll();
+            _manager.CurrentSelectedTicketType = _manager.TicketTypes.Single(x => x.Name == pTicketTypeName);
+            _manager.CommitOrderItem(_manager.AddOrderItem(pCount, null), BoxOfficeMode.PayNewOrder, string.Empty);
+            _context.RunAll();
+        }
+
+        [Fact]
+        public void AddedAndRemovedLinesKeepTheOrderItsTotalsAndTheShowCapacityInStepWithTheServer()
+        {
+            var lCommitted = new List<Tuple<NotificationType, int>>();
+            int lDiscards = 0;
+            _manager.AfterCommitOrderItem += (pNotification, pOrderId, pHasSeats, pItem) => lCommitted.Add(Tuple.Create(pNotification, pOrderId));
+            _manager.OnAfterDiscardOperationIsCompleted += () => lDiscards++;
+
+            AddTickets(101, "Normaal", 2);
+            AddTickets(101, "Kind t/m 12", 1);
+
+            Assert.Equal(TransactieStatus.Gekozen, _manager.Order.Status);
+            Assert.Equal(3, _manager.Order.OrderTotalCount);
+            Assert.Equal(11.50m + 11.50m + 7.50m, _manager.Order.OrderTotalSum);
+            Assert.All(lCommitted, x => Assert.Equal(Tuple.Create(NotificationType.Information, _manager.Order.Id), x));
+
+            _manager.RemoveOrderItemFromOrder(_manager.Order.OrderDetails.First(x => x.TicketTypeName == "Normaal"));
+            _context.RunAll();
+
+            Assert.Equal(1, lDiscards);
+            Assert.Equal(2, _manager.Order.OrderTotalCount);
+            Assert.Equal(11.50m + 7.50m, _manager.Order.OrderTotalSum);
+            Assert.Equal(2, _manager.CurrentSelectedShow.CapacitiesAvailable.Single(x => x.RankId == 1 && x.CapacityGroupId == 1).Locked);
+            Assert.Null(_manager.AddOrderItem(_manager.MaxOrder(), null));
+            Assert.Contains(_notifications, x => x.Contains("maximaal"));
+        }
+
+        [Fact]
+        public void SeveralPaymentTypesMustTogetherCoverTheTotalOfTheCheckedLines()
+        {
+            AddTickets(101, "Normaal", 2);
+            _manager.AddPaymentTypeToOrder(10m, (int)Betaalwijzen.Contant);
+            _manager.AddPaymentTypeToOrder(5m, (int)Betaalwijzen.Pin);
+            _manager.AddPaymentTypeToOrder(5m, (int)Betaalwijzen.Contant);
+
+            Assert.Equal(20m, _manager.Order.TotalInPaymenttypes());
+            Assert.Equal(15m, Helper.TotalAmountToCharge((int)Betaalwijzen.Contant));
+            Assert.Equal(3m, _manager.Order.DifferenceInTotalFromOrderDetailsAndTotalInMultiplePayments());
+
+            _manager.Order.OrderDetails[1].Checked = false;
+            Assert.Equal(-8.50m, _manager.Order.DifferenceInTotalFromOrderDetailsAndTotalInMultiplePayments());
+        }
+
+        [Fact]
+        public void ACommittedOrderComesBackSoldAndPaidAndIsBookedBackInFull()
+        {
+            AddTickets(102, "65+ / CJP", 2);
+            Order lOrder = _manager.Order;
+            _manager.AddPaymentTypeToOrder(lOrder.OrderTotalSum, (int)Betaalwijzen.Pin);
+            OrderServerResult lCommitted = null;
+            _manager.BoxOfficeService.CommitOrder(BoxOfficeMode.PayNewOrder, lOrder.Id, 0, false, false, false, false, 102,
+                    lOrder.OrderDetails.Where(x => x.Checked).ToList(), lOrder.PaymentTypesTransactions.ToList())
+                .ExecuteServerFunction().Subscribe(pResult => lCommitted = pResult);
+            _context.RunAll();
+            Assert.Equal(TransactieStatus.Verkocht, lCommitted.TransactieStatus);
+
+            _manager.ClearOrder();
+            Order lLoaded = _manager.AddOrderToBoxOfficeManager(lOrder.Id);
+            _context.RunAll();
+
+            Assert.Same(lLoaded, _manager.Order);
+            Assert.Equal(TransactieStatus.Verkocht, lLoaded.Status);
+            Assert.True(lLoaded.IsPayed);
+            Assert.Equal(2, lLoaded.OrderDetails.Count);
+
+            _manager.CurrentSelectedPaymentType = new PaymentTypes { Id = (int)Betaalwijzen.Contant };
+            var lBookback = _manager.BookBackOrder();
+            _context.RunAll();
+
+            Assert.True(lBookback.Result.IsOrderFullyDeleted);
+            Assert.Equal(TransactieStatus.Returned, _manager.Order.Status);
+            Assert.All(_manager.Order.OrderDetails, x => Assert.Equal(lBookback.Result.BookbackedOrderId, x.BookedBackIn));
+        }
+
+        [Fact]
+        public void APromoCodeAllowsOnlyItsNumberOfTicketsPerOrder()
+        {
+            _manager.PromoCodes.Add(new PromoCodeModel { Value = "ZOMER", KenmerkId = 5, TicketTypeIds = new[] { 5 }, IsValid = true, CodesPerVisitor = 4,
+                ValidFrom = DateTime.Today.AddDays(-1), ValidTo = DateTime.Today.AddDays(30), TooManyActivationsMessage = "Actiecode ZOMER is al te vaak gebruikt." });
+            AddTickets(101, "Actieprijs", 3);
+            _manager.CheckPromoCodeState();
+
+            Assert.Equal(15m, _manager.Order.OrderTotalSum);
+            Assert.True(_manager.PromoCodes[0].Used);
+            Assert.Null(_manager.AddOrderItem(2, null));
+            Assert.Contains(_notifications, x => x.Contains("te vaak gebruikt"));
+            Assert.NotNull(_manager.AddOrderItem(1, null));
+        }
+    }
+}
