@@ -260,9 +260,17 @@ namespace NormeVan
                     lShow.Ranks = pResult.Ranks;
                     lShow.Sections = pResult.Sections;
                     lShow.CapacitiesAvailable = pResult.CapacitiesAvailable;
+                    TicketTypesServerResult lTicketTypes;
                     if (lFetchTicketTypes)
-                        Cache[lCacheKey] = new TicketTypesServerResult { TicketTypes = pResult.TicketTypes, TicketCategories = pResult.TicketCategories };
-                    ApplyTicketTypes(lShow, Cache[lCacheKey]);
+                    {
+                        lTicketTypes = new TicketTypesServerResult { TicketTypes = pResult.TicketTypes, TicketCategories = pResult.TicketCategories };
+                        Cache[lCacheKey] = lTicketTypes;
+                    }
+                    else if (!Cache.TryGetValue(lCacheKey, out lTicketTypes))
+                    {
+                        return;
+                    }
+                    ApplyTicketTypes(lShow, lTicketTypes);
                 });
         }
 
