@@ -7,7 +7,6 @@ using System.Linq;
 using BoxOffice.Model;
 using BoxOffice.Model.Pocos;
 using DallaNex.BL.Enums;
-using DallaNex.SharedLogic.GiftCards;
 using DallaNex.SharedLogic.Services;
 using NormeVan;
 using NormeVan.Model;
@@ -85,7 +84,6 @@ namespace BoxOffice.Server
             {
                 lOrder.VisitorId = pVisitorId;
             }
-            lOrder.PaymentTypeId = pPaymentType;
             string lPromoCode = lType != null && lType.KenmerkId > 0 ? PromoCodes.First(x => x.KenmerkId == lType.KenmerkId).Value : null;
             List<StoredLine> lNewLines = new List<StoredLine>();
             for (int lIndex = 0; lIndex < pOrderItem.Count; lIndex++)
@@ -275,11 +273,12 @@ namespace BoxOffice.Server
                 List<StoredLine> lTickets = lIncluded.Where(x => !x.Detail.IsShopProduct).ToList();
                 List<StoredLine> lShopLines = lIncluded.Where(x => x.Detail.IsShopProduct).ToList();
                 PrinterTypes lPrinter = CurrentBoxOffice.PrinterType;
-                if (pNeedHardCopy && lTickets.Count > 0 && (lPrinter == PrinterTypes.BocaPrinter || lPrinter == PrinterTypes.Network))
+                bool lETickets = CurrentBoxOffice.KassaPrintEtickets || lPrinter == PrinterTypes.ETicketPrinter || lPrinter == PrinterTypes.WindowsPrinterForETickets;
+                if (pNeedHardCopy && lTickets.Count > 0 && !lETickets && (lPrinter == PrinterTypes.BocaPrinter || lPrinter == PrinterTypes.Network))
                 {
                     lResult.ClientPrintLineA = BocaTickets(lOrder, lTickets, pIsTestOrder);
                 }
-                else if (lTickets.Count > 0 && (pNeedHardCopy || CurrentBoxOffice.KassaPrintEtickets) && (CurrentBoxOffice.KassaPrintEtickets || lPrinter == PrinterTypes.ETicketPrinter || lPrinter == PrinterTypes.WindowsPrinterForETickets))
+                if (lTickets.Count > 0 && ((pNeedHardCopy && lETickets) || pSendMail))
                 {
                     lResult.ClientProcessByteArray = ETicketsPdf(lOrder, lTickets, pIsTestOrder);
                 }
@@ -293,7 +292,7 @@ namespace BoxOffice.Server
                 }
                 if (pSendMail)
                 {
-                    lMessages.Add(MailTickets(lOrder, lTickets));
+                    lMessages.Add(MailTickets(lOrder, lTickets, lResult.ClientProcessByteArray));
                 }
             }
             if (pIsTestOrder)
@@ -357,15 +356,20 @@ namespace BoxOffice.Server
             return lPassId;
         }
 
-        private string MailTickets(StoredOrder pOrder, List<StoredLine> pTickets)
+        /// <summary>Mailt de kaarten (tekst, met de e-tickets als pdf ernaast) naar de bezoeker van de transactie</summary>
+        private string MailTickets(StoredOrder pOrder, List<StoredLine> pTickets, byte[] pETickets)
         {
             Visitor lVisitor = _seed.Visitors.FirstOrDefault(x => x.Id == pOrder.VisitorId);
             if (lVisitor == null || string.IsNullOrWhiteSpace(lVisitor.Email))
             {
                 return "Geen e-mailadres bekend: niet gemaild.";
             }
-            WriteMail(lVisitor.Email, string.Format("Uw kaarten, transactie {0}", pOrder.Id),
+            string lFile = WriteMail(lVisitor.Email, string.Format("Uw kaarten, transactie {0}", pOrder.Id),
                 string.Join("\r\n", pTickets.Select(x => TicketText(x.Detail))) + "\r\n\r\nTot ziens bij " + _seed.Member.Name + "!");
+            if (pETickets != null)
+            {
+                System.IO.File.WriteAllBytes(System.IO.Path.ChangeExtension(lFile, "pdf"), pETickets);
+            }
             return "Kaarten gemaild naar " + lVisitor.Email + ".";
         }
 

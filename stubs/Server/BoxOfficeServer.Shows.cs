@@ -187,7 +187,8 @@ namespace BoxOffice.Server
         }
 
         /// <summary>
-        /// De kaartsoorten van een voorstelling in een rang met hun prijs en wat er nog vrij is; soorten met een kenmerk alleen
+        /// De kaartsoorten van een voorstelling in een rang met hun prijs en wat er nog vrij is (Capacity, zoals de kassa het als "Bes:" toont);
+        /// soorten met een kenmerk alleen
         /// met een actiecode met dat kenmerk, soorten voor pashouders alleen voor een bezoeker met een geldige pas
         /// </summary>
         private List<TicketType> BuildTicketTypes(SeedShow pShow, int pRankId, int pVisitorId, IEnumerable<int> pForcedKenmerkIds)
@@ -201,8 +202,8 @@ namespace BoxOffice.Server
                 {
                     continue;
                 }
-                Capacity lCapacity = pShow.Capacities.FirstOrDefault(x => x.RankId == pRankId && x.CapacityGroupId == lType.CapacityGroupId);
                 bool lUnlimited = lType.CapacityIsUnlimited || pShow.HallId == 0;
+                int lFree = lUnlimited ? 0 : Math.Max(0, FreeCapacity(pShow, pRankId, lType.CapacityGroupId));
                 lTypes.Add(new TicketType
                 {
                     TicketTypeId = lType.TicketTypeId,
@@ -216,8 +217,8 @@ namespace BoxOffice.Server
                     TicketTypeCategoryId = lType.TicketTypeCategoryId,
                     CapacityGroupId = lType.CapacityGroupId,
                     CapacityIsUnlimited = lUnlimited,
-                    Capacity = lCapacity == null ? 0 : lCapacity.Count,
-                    Available = lUnlimited ? 0 : FreeCapacity(pShow, pRankId, lType.CapacityGroupId)
+                    Capacity = lFree,
+                    Available = lFree
                 });
             }
             return lTypes.OrderBy(x => x.SortOrder).ToList();

@@ -1,6 +1,5 @@
 // Stand-in for the BoxOffice server: visitors and their passes, the postcode lookup and promo codes.
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using BoxOffice.Model;
 using DallaNex.BL.Enums;

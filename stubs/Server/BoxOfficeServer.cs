@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using BoxOffice.Model;
-using BoxOffice.Model.Pocos;
 using DallaNex.BL.Enums;
 using DallaNex.SharedLogic.GiftCards;
 using Newtonsoft.Json;

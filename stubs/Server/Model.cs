@@ -3,7 +3,6 @@
 using System;
 using System.Collections.Generic;
 using BoxOffice.Model;
-using DallaNex.SharedLogic.GiftCards;
 using NormeVan.Model;
 
 namespace BoxOffice.Server
@@ -32,7 +31,6 @@ namespace BoxOffice.Server
         public bool IsPayed;
         public string Note;
         public int ReservationId;
-        public int PaymentTypeId;
         public int BookbackOfOrderId;
         public readonly List<StoredLine> Lines = new List<StoredLine>();
         public readonly List<OrderPayment> Payments = new List<OrderPayment>();
