@@ -310,10 +310,11 @@ namespace BoxOffice.Server
             return Done(lResult, NotificationType.Information, lMessages.Count == 0 ? null : string.Join(" ", lMessages.Where(x => x != null)));
         }
 
+        /// <summary>Afhalen (Afhalen en AfhalenReservering delen hun waarde met ProductOnly en SeatMapSelection, dus die niet)</summary>
         private static bool IsCollectMode(BoxOfficeMode pBoxOfficeMode)
         {
-            return pBoxOfficeMode == BoxOfficeMode.TakeTickets || pBoxOfficeMode == BoxOfficeMode.TakeTicketsAndReservations || pBoxOfficeMode == BoxOfficeMode.Afhalen
-                || pBoxOfficeMode == BoxOfficeMode.AfhalenReservering || pBoxOfficeMode == BoxOfficeMode.pickup || pBoxOfficeMode == BoxOfficeMode.pickupValidate;
+            return pBoxOfficeMode == BoxOfficeMode.TakeTickets || pBoxOfficeMode == BoxOfficeMode.TakeTicketsAndReservations
+                || pBoxOfficeMode == BoxOfficeMode.pickup || pBoxOfficeMode == BoxOfficeMode.pickupValidate;
         }
 
         private static void SetStatus(IEnumerable<StoredLine> pLines, TransactieStatus pStatus)
