@@ -45,11 +45,6 @@ namespace BoxOffice.Server
             PrepareSeed(DateTime.Now);
         }
 
-        public string OutboxFolder
-        {
-            get { return _outboxFolder; }
-        }
-
         #region Loading
 
         /// <summary>Zet de relatieve datums van het seed om naar echte datums en legt de stoelen van elke zaal aan</summary>
@@ -237,12 +232,12 @@ namespace BoxOffice.Server
 
         #region Results
 
-        private static readonly JsonSerializerSettings CopySettings = new JsonSerializerSettings { ReferenceLoopHandling = ReferenceLoopHandling.Ignore };
+        private static readonly JsonSerializerSettings _copySettings = new JsonSerializerSettings { ReferenceLoopHandling = ReferenceLoopHandling.Ignore };
 
         /// <summary>Een losse kopie (alleen de datamembers), zodat client en server nooit hetzelfde object delen</summary>
         private static T Copy<T>(T pValue)
         {
-            return pValue == null ? pValue : JsonConvert.DeserializeObject<T>(JsonConvert.SerializeObject(pValue, CopySettings));
+            return pValue == null ? pValue : JsonConvert.DeserializeObject<T>(JsonConvert.SerializeObject(pValue, _copySettings));
         }
 
         /// <summary>Geslaagd resultaat: melding (als die er is) en het soort melding waarop de aanroeper test</summary>
