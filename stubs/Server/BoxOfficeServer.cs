@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using BoxOffice.Model;
-using BoxOffice.Model.Pocos;
 using DallaNex.BL.Enums;
 using DallaNex.SharedLogic.GiftCards;
 using Newtonsoft.Json;
@@ -44,11 +43,6 @@ namespace BoxOffice.Server
             _seed = JsonConvert.DeserializeObject<Seed>(File.ReadAllText(lSeedFile));
             _outboxFolder = pOutboxFolder ?? Path.Combine(Path.GetTempPath(), "BoxOffice", "outbox");
             PrepareSeed(DateTime.Now);
-        }
-
-        public string OutboxFolder
-        {
-            get { return _outboxFolder; }
         }
 
         #region Loading
@@ -238,12 +232,12 @@ namespace BoxOffice.Server
 
         #region Results
 
-        private static readonly JsonSerializerSettings CopySettings = new JsonSerializerSettings { ReferenceLoopHandling = ReferenceLoopHandling.Ignore };
+        private static readonly JsonSerializerSettings _copySettings = new JsonSerializerSettings { ReferenceLoopHandling = ReferenceLoopHandling.Ignore };
 
         /// <summary>Een losse kopie (alleen de datamembers), zodat client en server nooit hetzelfde object delen</summary>
         private static T Copy<T>(T pValue)
         {
-            return pValue == null ? pValue : JsonConvert.DeserializeObject<T>(JsonConvert.SerializeObject(pValue, CopySettings));
+            return pValue == null ? pValue : JsonConvert.DeserializeObject<T>(JsonConvert.SerializeObject(pValue, _copySettings));
         }
 
         /// <summary>Geslaagd resultaat: melding (als die er is) en het soort melding waarop de aanroeper test</summary>
