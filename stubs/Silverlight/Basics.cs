@@ -28,9 +28,11 @@ namespace System.Windows
     }
 }
 
-// Namespaces the program imports; their types come with the rest of the stand-in.
-namespace System.Windows.Controls { internal static class NamespaceMarker { } }
+// Namespaces the program imports with nothing named from them.
 namespace System.Windows.Documents { internal static class NamespaceMarker { } }
 namespace System.Windows.Ink { internal static class NamespaceMarker { } }
-namespace System.Windows.Shapes { internal static class NamespaceMarker { } }
-namespace System.Windows.Media.Animation { internal static class NamespaceMarker { } }
+namespace System.Windows.Printing { internal static class NamespaceMarker { } }
+namespace System.Windows.Controls.Navigation { internal static class NamespaceMarker { } }
+namespace System.Windows.Controls.Data { internal static class NamespaceMarker { } }
+namespace Microsoft.Windows.Controls.Primitives { internal static class NamespaceMarker { } }
+namespace System.Reactive.Windows.Threading { internal static class NamespaceMarker { } }
