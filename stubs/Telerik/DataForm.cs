@@ -67,6 +67,12 @@ namespace Telerik.Windows.Controls.Data.DataForm
     /// <summary>The validation errors of the item of a data form.</summary>
     public class DataFormValidationSummary : Control
     {
+        public DataFormValidationSummary()
+        {
+            Visibility = Visibility.Collapsed;
+            Errors.CollectionChanged += (s, e) => Visibility = Errors.Count == 0 ? Visibility.Collapsed : Visibility.Visible;
+        }
+
         public ObservableCollection<ValidationResult> Errors { get; } = new ObservableCollection<ValidationResult>();
 
         protected override string HostText => Errors.Count == 0 ? null : string.Join("; ", Errors.Select(e => e.ErrorMessage));

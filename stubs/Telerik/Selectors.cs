@@ -103,12 +103,6 @@ namespace Telerik.Windows.Controls
             base.PrepareContainerForItemOverride(element, item);
             if (element != item) ((RadTabItem)element).Header = item;
         }
-
-        protected override void OnItemsChanged(System.Collections.Specialized.NotifyCollectionChangedEventArgs e)
-        {
-            base.OnItemsChanged(e);
-            if (SelectedIndex == -1 && Items.Count > 0) SelectedIndex = 0;
-        }
     }
 
     /// <summary>Date and time input: typed text (current culture) becomes the value; the drop-down picks one.</summary>

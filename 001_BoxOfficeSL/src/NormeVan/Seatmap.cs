@@ -6,6 +6,7 @@ using System.Windows;
 using System.Windows.Controls;
 using Telerik.Windows.Controls;
 using Telerik.Windows.Input;
+using Label = Telerik.Windows.Controls.Label;
 
 namespace NormeVan
 {

@@ -27,6 +27,7 @@ using SharedObjectModels.ThirdPartyIntegrations;
 using SharedObjectModels.ThirdPartyIntegrations.BookingConfirmationServices;
 
 using Filter = System.Linq.Enumerable;
+using SelectionChangedEventArgs = Telerik.Windows.Controls.SelectionChangedEventArgs;
 
 
 namespace BoxOffice.SL.Views
