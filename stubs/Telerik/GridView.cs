@@ -175,6 +175,9 @@ namespace Telerik.Windows.Controls.GridView
         public IList<GridViewCellBase> Cells => _cells.AsReadOnly();
         public bool IsAlternating => GridViewDataControl != null && GridViewDataControl.ItemContainerGenerator.IndexFromContainer(this) % 2 == 1;
 
+        /// <summary>The elements of type T in the row (also for callers that don't import Telerik.Windows.Controls).</summary>
+        public IEnumerable<T> ChildrenOfType<T>() where T : DependencyObject => ChildrenOfTypeExtensions.ChildrenOfType<T>(this);
+
         /// <summary>Makes the cells anew, one per column.</summary>
         internal void Build()
         {
