@@ -8,7 +8,6 @@ using System.Windows.Documents;
 using System.Windows.Ink;
 using System.Windows.Input;
 using System.Windows.Media.Animation;
-using System.Windows.Shapes;
 using System.IO;
 using System.Threading;
 using NormeVan.Extensions;
