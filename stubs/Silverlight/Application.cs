@@ -71,16 +71,21 @@ namespace System.Windows
         public event EventHandler InstallStateChanged;
         public event CheckAndDownloadUpdateCompletedEventHandler CheckAndDownloadUpdateCompleted;
 
-        /// <summary>Installs the application out of browser: the state goes Installing, then Installed, as the host runs.</summary>
+        /// <summary>Installs the application out of browser: the state goes Installing, then (a second later, as the host runs) Installed.</summary>
         public bool Install()
         {
             if (IsRunningOutOfBrowser || _installState == InstallState.Installed || _installState == InstallState.Installing)
                 throw new InvalidOperationException("The application is already installed or is being installed.");
-            var lDispatcher = Deployment.Current.Dispatcher;
-            lDispatcher.BeginInvoke(new Action(() =>
+            Deployment.Current.Dispatcher.BeginInvoke(new Action(() =>
             {
                 SetInstallState(InstallState.Installing);
-                lDispatcher.BeginInvoke(new Action(() => SetInstallState(PluginHost.Current?.InstallSucceeds() ?? true ? InstallState.Installed : InstallState.InstallFailed)));
+                var lInstalling = new DispatcherTimer { Interval = TimeSpan.FromSeconds(1) };
+                lInstalling.Tick += (s, e) =>
+                {
+                    lInstalling.Stop();
+                    SetInstallState(PluginHost.Current?.InstallSucceeds() ?? true ? InstallState.Installed : InstallState.InstallFailed);
+                };
+                lInstalling.Start();
             }));
             return true;
         }
