@@ -318,9 +318,7 @@ namespace System.Windows
         internal override void OnPropertyChanged(DependencyPropertyChangedEventArgs e)
         {
             base.OnPropertyChanged(e);
-            if (e.Property == DataContextProperty)
-                foreach (var lChild in LogicalChildren.ToList())
-                    (lChild as FrameworkElement)?.OnInheritedDataContextChanged();
+            if (e.Property == DataContextProperty || e.Property == LanguageProperty) OnDataContextChanged();
         }
 
         private void OnInheritedDataContextChanged()
@@ -332,7 +330,8 @@ namespace System.Windows
         /// <summary>The DataContext seen here changed: bindings that read it are evaluated anew, and so on down.</summary>
         private void OnDataContextChanged()
         {
-            foreach (var lExpr in BindingExpressions.ToList()) lExpr.OnDataContextChanged();
+            foreach (var lExpr in BindingExpressions.ToList())
+                if (lExpr != GetBindingExpressionCore(DataContextProperty)) lExpr.OnDataContextChanged();
             foreach (var lChild in LogicalChildren.ToList())
                 (lChild as FrameworkElement)?.OnInheritedDataContextChanged();
         }

@@ -200,6 +200,7 @@ namespace System.Windows
         public DependencyObject LoadContent() => Factory?.Invoke();
     }
 
+    [ContentProperty("Storyboard")]
     public sealed class VisualState : DependencyObject
     {
         public string Name { get; internal set; }
