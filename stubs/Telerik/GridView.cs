@@ -38,14 +38,16 @@ namespace Telerik.Windows.Controls
             new PropertyMetadata(true, (d, e) => ((GridViewColumn)d).Owner?.ShowColumns()));
 
         private string _uniqueName;
+        private bool _isReadOnly;
+        private GridViewEditTriggers _editTriggers = GridViewEditTriggers.CellClick;
 
         internal GridViewDataControl Owner { get; set; }
 
         public virtual string UniqueName { get => _uniqueName; set => _uniqueName = value; }
         public object Header { get => GetValue(HeaderProperty); set => SetValue(HeaderProperty, value); }
         public bool IsVisible { get => (bool)GetValue(IsVisibleProperty); set => SetValue(IsVisibleProperty, value); }
-        public bool IsReadOnly { get; set; }
-        public GridViewEditTriggers EditTriggers { get; set; } = GridViewEditTriggers.CellClick;
+        public bool IsReadOnly { get => _isReadOnly; set { _isReadOnly = value; Owner?.RebuildRows(); } }
+        public GridViewEditTriggers EditTriggers { get => _editTriggers; set { _editTriggers = value; Owner?.RebuildRows(); } }
         public DataTemplate CellTemplate { get; set; }
         public AggregateFunctionCollection AggregateFunctions { get; } = new AggregateFunctionCollection();
 
@@ -282,6 +284,7 @@ namespace Telerik.Windows.Controls.GridView
         private readonly GridViewScrollViewer _scrollViewer = new GridViewScrollViewer();
         private GridViewFooterRow _footerRow;
         private bool _columnsGenerated;
+        private bool _isReadOnly;
 
         protected GridViewDataControl()
         {
@@ -297,7 +300,7 @@ namespace Telerik.Windows.Controls.GridView
         public bool IsBusy { get => (bool)GetValue(IsBusyProperty); set => SetValue(IsBusyProperty, value); }
         public object CurrentItem { get => GetValue(CurrentItemProperty); set => SetValue(CurrentItemProperty, value); }
         public bool AutoGenerateColumns { get; set; } = true;
-        public bool IsReadOnly { get; set; }
+        public bool IsReadOnly { get => _isReadOnly; set { _isReadOnly = value; RebuildRows(); } }
         public bool ShowGroupPanel { get; set; } = true;
 
         public bool ShowColumnFooters
