@@ -236,7 +236,8 @@ namespace Telerik.Windows.Controls.GridView
             if (e.Key == Key.Enter && GridViewDataControl != null) GridViewDataControl.OnRowActivated(this);
         }
 
-        protected override string HostState => IsSelected ? "geselecteerd" : null;
+        protected override string HostState
+            => "rij " + GridViewDataControl?.ItemContainerGenerator.IndexFromContainer(this) + (IsSelected ? ", geselecteerd" : "");
     }
 
     public class GridViewHeaderRow : GridViewRowItem
