@@ -87,13 +87,6 @@ namespace Telerik.Windows.Controls
                 foreach (var below in child.ChildrenOfType<T>()) yield return below;
             }
         }
-
-        internal static T ParentOfType<T>(this DependencyObject element) where T : DependencyObject
-        {
-            for (var parent = VisualTreeHelper.GetParent(element); parent != null; parent = VisualTreeHelper.GetParent(parent))
-                if (parent is T found) return found;
-            return null;
-        }
     }
 
     public class RadButton : Button { }
