@@ -226,10 +226,10 @@ namespace System.Runtime.InteropServices.Automation
     {
         public static bool IsAvailable => false;
 
-        public static object CreateObject(string progID)
+        public static dynamic CreateObject(string progID)
             => throw new NotSupportedException("COM automation is not available on this host (" + progID + ").");
 
-        public static object GetObject(string progID)
+        public static dynamic GetObject(string progID)
             => throw new NotSupportedException("COM automation is not available on this host (" + progID + ").");
     }
 }

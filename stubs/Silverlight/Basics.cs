@@ -32,6 +32,7 @@ namespace System.Windows
 namespace System.Windows.Documents { internal static class NamespaceMarker { } }
 namespace System.Windows.Ink { internal static class NamespaceMarker { } }
 namespace System.Windows.Printing { internal static class NamespaceMarker { } }
+namespace System.Windows.Browser { internal static class NamespaceMarker { } }
 namespace System.Windows.Controls.Navigation { internal static class NamespaceMarker { } }
 namespace System.Windows.Controls.Data { internal static class NamespaceMarker { } }
 namespace Microsoft.Windows.Controls.Primitives { internal static class NamespaceMarker { } }
