@@ -9,7 +9,6 @@ using System.Linq.Expressions;
 using Telerik.Windows.Controls;
 using Telerik.Windows.Controls.GridView;
 using Telerik.Windows.Controls.ScheduleView;
-using DallaNex.SL.GUI.Modules;
 using DallaNex.BL;
 using System.Windows.Browser;
 

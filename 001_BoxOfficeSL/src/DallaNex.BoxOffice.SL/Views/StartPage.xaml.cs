@@ -7,25 +7,17 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using NormeVan;
-using NormeVan.Controls;
-using NormeVan.SerializedClasses;
 using NormeVan.Views;
 using DallaNex.BL.Enums;
-using DallaNex.EntityFramework.HelperClasses;
 using DallaNex.SharedLogic;
 using DallaNex.SharedLogic.GiftCards;
 using DallaNex.SharedLogic.Services;
-using BoxOffice.Logic.CustomModel;
 using BoxOffice.Model;
 using BoxOffice.Model.Pocos;
-using BoxOffice.Model.SerializedClasses.Plugin;
-using BoxOffice.Print;
 using BoxOffice.SL.Logic;
 using Microsoft.Windows.Controls.Primitives;
 using Newtonsoft.Json;
-using TelerikExtensions;
-using ucHorecaProductsView = NormeVan.Views.ucHorecaProductsView;
-using UCWaitingIndicator = BoxOffice.SL.Logic.UCWaitingIndicator;
+using ucHorecaProductsView = BoxOffice.SL.Views.ucHorecaProductsView;
 
 namespace BoxOffice.SL.Views
 {
@@ -33,7 +25,6 @@ namespace BoxOffice.SL.Views
     {
         private Action<ShowFilter, Boolean> _reloadShowList;
         private IObservable<Boolean> _showSelectionChangedFilterObservable;
-        private BoxOfficeMode _boxOfficeMode;
         private ucSeriePossibilities _ucSeriePossibilty;
         public UCGiftCard UCWalletUnitGiftCard;
         public UCGiftCard UCWalletGiftCard;

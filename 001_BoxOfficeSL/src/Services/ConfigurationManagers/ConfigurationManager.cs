@@ -1,14 +1,8 @@
 using System;
 using System.Windows;
 using DallaNex.BL;
-using DallaNex.BL.Classes;
 using DallaNex.BL.Enums;
-using DallaNex.BL.Managers;
-using DallaNex.BL.Objects;
-using DallaNex.BL.Services;
-using DallaNex.BL.Utilities;
 using DallaNex.SL.GUI;
-using DallaNex.SL.Logic.Resources;
 
 namespace NormeVan
 {

@@ -6,7 +6,6 @@ using BoxOffice.SL;
 using BoxOffice.SL.Logic;
 using BoxOffice.SL.Views;
 
-using T = DallaNex.Language.Translation;
 
 namespace NormeVan.Views
 {

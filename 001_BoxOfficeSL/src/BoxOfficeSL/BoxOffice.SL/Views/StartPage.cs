@@ -8,10 +8,7 @@ using System.Windows.Media;
 using DallaNex.BL.Enums;
 using NormeVan;
 using NormeVan.Model;
-using BoxOffice.Logic;
 using BoxOffice.Model;
-using BoxOffice.SL.ViewModels;
-using SerialCommunicationSL;
 using Telerik.Windows.Controls;
 using Telerik.Windows.Controls.GridView;
 

@@ -3,12 +3,8 @@ using System.ServiceModel;
 using System.ServiceModel.DomainServices.Client;
 using System.Windows.Input;
 using DallaNex.BL;
-using DallaNex.BL.BusinessModel;
-using DallaNex.BL.Contracts.Service.Printing;
 using DallaNex.BL.Enums;
 using NormeVan;
-using ATConsts = DallaNex.BL.Consts;
-using BL.Exceptions;
 using BoxOffice.Model;
 using BoxOffice.SL.Logic;
 using System;
@@ -19,21 +15,12 @@ using System.Reactive.Subjects;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
-using NormeVan.Printing.Utils;
-using NormeVan.Printing.Utils.BocaPrinting;
-using NormeVan.SLCommon;
-using NormeVan.SLCommon.Consts;
-using NormeVan.SLCommon.Helpers;
 using NormeVan.SLPrinting;
 using NormeVan.Views.UserControls.Printing;
-using BL.DomainServices.BL.Interfaces.V1;
 using OrderDetail = BoxOffice.Model.OrderDetail;
-using ProductModel = BoxOffice.Model.Product;
 using Telerik.Windows.Controls;
 using Telerik.Windows.Controls.GridView;
 using Telerik.Windows.Data;
-using Configurator;
-using pref = NormeVan.GlobalPrefsSL.Prefs;
 
 namespace BoxOffice.SL.Views
 {

@@ -14,23 +14,16 @@ using DallaNex.BL.Enums;
 using DallaNex.SharedLogic.Services;
 using NormeVan;
 using NormeVan.DataQueries;
-using NormeVan.SeatLayout;
-using NormeVan.SeatmapService;
 using NormeVan.Views;
 using BoxOffice.Model;
 using BoxOffice.Model.Pocos;
 using Telerik.Windows.Controls.GridView;
-using BoxOffice.SL.Controls.Roommap;
-using BoxOffice.SL.UcBar.Views;
 
 namespace BoxOffice.SL.Views
 {
     public partial class StartPage : BaseUsercontrol
     {
-        private Action<ShowFilter, bool> _reloadShowList;
-        private IObservable<bool> _showSelectionChangedFilterObservable;
         private BoxOfficeMode _boxOfficeMode = BoxOfficeMode.Assigned;
-        ucSeriePossibilities _ucSeriePossibilty;
 
         private void OnAddProductFromCard(int pProductId, decimal pSalesAmount, decimal pBookingsPrice, string pProductName,
            string pExternalReference, int pCardShowId, ExternalType pExternalType, string pExternalRef1, string pExternalRef2)

@@ -10,13 +10,11 @@ using System.Windows.Media.Imaging;
 using System.Windows.Threading;
 using ImageUploader;
 using NormeVan;
-using BoxOffice.SL.Models;
 using Telerik.Windows;
 using Telerik.Windows.Documents;
 using Telerik.Windows.Documents.FormatProviders.OpenXml.Docx;
 using Telerik.Windows.Documents.Model;
 using Telerik.Windows.Documents.RichTextBoxCommands;
-using Icon = NormeVan.Singletons.Icon;
 using System.IO;
 
 namespace BoxOffice.SL.Views

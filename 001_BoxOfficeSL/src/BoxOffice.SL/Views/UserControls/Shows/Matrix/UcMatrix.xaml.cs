@@ -7,7 +7,6 @@ using System.Windows.Input;
 using System.Windows.Media;
 using Telerik.Windows.Controls;
 using NormeVan;
-using BoxOffice.SL.Helpers;
 using System.Windows.Threading;
 using System.Threading.Tasks;
 using System.Threading;

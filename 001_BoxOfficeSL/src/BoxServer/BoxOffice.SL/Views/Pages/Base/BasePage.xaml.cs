@@ -1,6 +1,5 @@
 using NormeVan;
 using NormeVan.DomainServiceBoxOffice;
-using NormeVan.Interfaces;
 using NormeVan.Model;
 using System.ComponentModel;
 using System.Threading;

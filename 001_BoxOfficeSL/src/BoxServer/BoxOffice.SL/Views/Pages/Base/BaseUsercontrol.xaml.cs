@@ -1,7 +1,6 @@
 using NormeVan;
 using NormeVan.DomainServiceBoxOffice;
 using NormeVan.Model;
-using NormeVan.Views.UserControls.Base;
 using System;
 using System.ComponentModel;
 using System.Threading;

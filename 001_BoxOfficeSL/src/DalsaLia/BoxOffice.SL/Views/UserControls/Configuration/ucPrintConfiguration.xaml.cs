@@ -2,11 +2,9 @@ using System;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using DallaNex.BL.Boxoffices;
 using DallaNex.BL.Enums;
 using NormeVan;
 using NormeVan.SLPrinting;
-using BoxOffice.SL.BusinessEntities;
 
 namespace BoxOffice.SL.Views
 {

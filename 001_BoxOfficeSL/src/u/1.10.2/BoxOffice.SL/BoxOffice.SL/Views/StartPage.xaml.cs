@@ -5,8 +5,6 @@ using System.Windows;
 using System.Windows.Controls;
 using DallaNex.BL.Enums;
 using DallaNex.SharedLogic.Services;
-using IxneMex.SharedClasses.DTOs;
-using IxneMex.SharedClasses.Helpers;
 using BoxOffice.Model;
 using BoxOffice.Model.Pocos;
 using BoxOffice.SL.Logic;
@@ -14,10 +12,8 @@ using System.Windows.Controls.Primitives;
 using NormeVan;
 using Telerik.Windows.Controls;
 using Image = System.Windows.Controls.Image;
-using Member = NormeVan.Member;
 using Telerik.Windows.Controls.GridView;
 using System.ServiceModel.DomainServices.Client;
-using BoxOffice.SL.Logic.Printing.ClientPrinting;
 using System.Reactive;
 using System.Reactive.Linq;
 using System.Reactive.Subjects;
@@ -25,28 +21,18 @@ using System.Reactive.Concurrency;
 using System.Reactive.PlatformServices;
 using System.Reactive.Threading.Tasks;
 using System.Windows.Threading;
-using IxneMex.SharedClasses.Entities;
-using BoxOffice.SL.Controls;
 using BoxOffice.SL.Views;
 
-using DallaNex.Sl.PingService;
 using DallaNex.SharedLogic.GiftCards;
 using Newtonsoft.Json;
-using DallaNex.Sl.ErrorService;
-using DallaNex.SharedLogic.Caching;
-using DallaNex.SharedLogic.Models.SeatsIo;
-using BoxOffice.SL.Controls.PopUps;
 using DallaNex.SharedLogic;
 using NormeVan.Model;
 using Microsoft.CSharp;
-using SeatStatus = DallaNex.SharedLogic.Models.SeatsIo.SeatStatus;
 using System.Windows.Documents;
 using Telerik.Windows.Controls.GridView.FormatStringEditors;
 using System.Reactive.Windows.Threading;
 using NormeVan.SLPrinting;
-using NormeVan.SLRfid;
 using ConnectionNotificationStatus = NormeVan.ConnectionNotificationStatus;
-using UiThreadHelper = DallaNex.SharedLogic.Helpers.UiThreadHelper;
 
 namespace BoxOffice.SL.Views
 {

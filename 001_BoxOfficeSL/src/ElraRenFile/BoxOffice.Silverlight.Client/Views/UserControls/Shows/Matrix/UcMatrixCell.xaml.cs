@@ -8,10 +8,6 @@ using System.Windows.Media;
 using System.Windows.Media.Animation;
 using NormeVan;
 using Telerik.Windows.Controls;
-using ATLibrary;
-using BoxOffice.SL.Logic.BoxOfficeService;
-using BoxOffice.SL.Logic.Views.UserControls.Shows.Matrix;
-using AT.Silverlight.Extensions;
 
 namespace BoxOffice.SL.Views
 {

@@ -7,10 +7,8 @@ using System.Windows.Ink;
 using System.Windows.Input;
 using System.Windows.Media.Animation;
 using BoxOffice.Model;
-using BoxOffice.SL.Domain.BoxOffice;
 using BoxOffice.SL.Logic;
 using BoxOffice.SL.Views;
-using Order = BoxOffice.Model.Order;
 
 namespace NormeVan.Views
 {
