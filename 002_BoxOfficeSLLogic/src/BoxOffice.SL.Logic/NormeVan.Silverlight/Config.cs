@@ -8,6 +8,7 @@ using System.Windows.Documents;
 using System.Windows.Ink;
 using System.Windows.Input;
 using System.Windows.Media.Animation;
+using System.Windows.Shapes;
 using System.IO;
 using System.Threading;
 using NormeVan.Extensions;
@@ -74,7 +75,7 @@ namespace NormeVan {
                     return retValue;
                 }
                 else {
-                    retValue = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments) + path.Replace('\\', Path.DirectorySeparatorChar);
+                    retValue = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments) + path.Replace('\\', System.IO.Path.DirectorySeparatorChar);
                 }
                 return retValue;
             }
