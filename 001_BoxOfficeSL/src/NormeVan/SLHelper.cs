@@ -5,14 +5,17 @@ using System.Linq;
 using System.Reflection;
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Controls.Primitives;
 using System.Windows.Input;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
+using System.Windows.Threading;
 using BoxOffice.Model;
 using BoxOffice.Model.Pocos;
 using BoxOffice.SL;
 using BoxOffice.SL.Views;
 using DallaNex.BL.Enums;
+using NormeVan.Model;
 using NormeVan.Views;
 using Telerik.Windows.Controls;
 using Telerik.Windows.Controls.GridView;
@@ -271,16 +274,67 @@ namespace NormeVan
                 ShowTitle = pShow.Title,
                 TicketTypeId = pTicketType.TicketTypeId,
                 TicketName = pTicketType.Name,
-                Prio = pTicketType.Prio,
                 SortOrder = pTicketType.SortOrder,
                 SalePrice = pTicketType.SalePrice,
                 ProductPrice = pTicketType.SalePrice,
                 BookPrice = pTicketType.BookingPrice,
                 BTW = pTicketType.Tax,
                 CapacityIsUnlimited = pTicketType.CapacityIsUnlimited,
-                IsShopProduct = true,
+                Prio = 5,
                 Count = 1
             };
+        }
+
+        #endregion
+
+        #region Uitbreidingen van controls
+
+        extension(RadComboBox pComboBox)
+        {
+            public bool HasOpenDropDown => pComboBox.IsDropDownOpen;
+        }
+
+        /// <summary>
+        /// Kiest de betaalwijze van de transactie als die er maar één heeft
+        /// </summary>
+        public static void AutoSelectIfOnePaymentMomentAvailable(this RadComboBox pComboBox, Order pOrder)
+        {
+            if (pOrder == null || pOrder.PaymentTypesTransactions.Count != 1)
+            {
+                return;
+            }
+            int lPaymentTypeId = pOrder.PaymentTypesTransactions[0].PaymentTypeId;
+            var lPaymentType = pComboBox.Items.OfType<PaymentTypes>().FirstOrDefault(x => x.Id == lPaymentTypeId);
+            if (lPaymentType != null)
+            {
+                pComboBox.SelectedItem = lPaymentType;
+            }
+        }
+
+        public static void ScrollIntoViewCentered(this RadGridView pGridView, object pItem)
+        {
+            pGridView.CurrentItem = pItem;
+        }
+
+        public static void AcquireFocus(this Telerik.Windows.Controls.RadDataForm pDataForm)
+        {
+            pDataForm.Focus();
+        }
+
+        /// <summary>
+        /// Voert de actie uit op de UI-thread, na wat daar al klaarstaat
+        /// </summary>
+        public static void AfterBegunInvoke(this Dispatcher pDispatcher, Action pAction)
+        {
+            pDispatcher.BeginInvoke(pAction);
+        }
+
+        /// <summary>
+        /// De kassa waarop de organisatie nu is ingelogd, met haar lijsten (betaalwijzen, ...)
+        /// </summary>
+        public static BoxOfficeManager BoxOffice(this ClientMember pMember)
+        {
+            return Singletons.BoxOfficeManagerInstance;
         }
 
         #endregion
@@ -431,7 +485,7 @@ namespace NormeVan
             return string.Format("{0}{1}{2}{1}Runtime {3}{1}Kassa: {4}{1}Gebruiker: {5}",
                 GetFormattedAssemblyAndFileVersion(), Environment.NewLine, GetOsAndVersion(), Environment.Version,
                 Singletons.BoxOfficeManagerInstance == null || Singletons.BoxOfficeManagerInstance.CurrentSelectedBoxOffice == null ? "-" : Singletons.BoxOfficeManagerInstance.CurrentSelectedBoxOffice.Name,
-                Singletons.AccountInstance == null ? "-" : Singletons.AccountInstance.UserName);
+                Singletons.AccountInstance == null ? "-" : Singletons.AccountInstance.Name);
         }
 
         #endregion

@@ -67,7 +67,7 @@ namespace NormeVan
             DoFetchOrderHistory();
         }
 
-        public void GetOrderHistory(int pVisitorId)
+        public void GetOrderHistory(int pVisitorId = -1)
         {
             _visitorId = pVisitorId;
             _cmbRangePeriod.Visibility = Visibility.Collapsed;

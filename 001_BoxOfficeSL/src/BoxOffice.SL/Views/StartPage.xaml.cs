@@ -192,7 +192,7 @@ namespace BoxOffice.SL.Views
 
         private void DoBookBackWithPreChecks()
         {
-            if (NormeVan.GiftCardQueries.AnyCinevilleRegistrationsLeft(BoxOfficeManager, isBookbackOperation: true))
+            if (NormeVan.GiftCardQueries.AnyCinevilleRegistrationsLeft(BoxOfficeManager, pBookbackOperation: true))
             {
                 UCCinevilleGiftCard = new NormeVan.Views.UCGiftCard(GiftCardKind.Cinema, 0)
                 {
@@ -325,7 +325,7 @@ namespace BoxOffice.SL.Views
             return false;
         }
 
-        public void HidePlaceholderAndShowWholeRightPartOfWorkArea(bool pShowPlaceHolder)
+        public void HidePlaceholderAndShowWholeRightPartOfWorkArea(bool pShowPlaceHolder = false)
         {
             if (pShowPlaceHolder)
             {
@@ -562,5 +562,51 @@ namespace BoxOffice.SL.Views
             }
         }
         #endregion
-    }
+    
+        /// <summary>
+        /// De controles voor het afrekenen: is er een transactie, kloppen de betaalwijzen met het totaal, is een PIN-betaling
+        /// op de terminal afgerond en zijn meerdere betaalwijzen bevestigd; daarna de commit (DoCommit)
+        /// </summary>
+        public void CommitWithPreChecks(bool pNeedAddressHardCopy, bool pIsTestTicket, bool pSendMail, bool pPrintTicket)
+        {
+            if (BoxOfficeManager.Order == null || BoxOfficeManager.Order.OrderDetails == null || !BoxOfficeManager.Order.OrderDetails.Any(x => x.Checked && !x.TicketTaken))
+            {
+                NormeVan.SLHelper.ShowSimpleMessage("Geen transactie actief.", true, false);
+                return;
+            }
+
+            if (!BoxOfficeManager.Order.PaymentTypesTransactions.Any() && BoxOfficeManager.CurrentSelectedPaymentType != null)
+            {
+                BoxOfficeManager.AddPaymentTypeToOrder(BoxOfficeManager.Order.OrderTotalSum, BoxOfficeManager.CurrentSelectedPaymentType.Id);
+            }
+
+            if (TotalVsDifferentPaymentTypesIsNotEqual())
+            {
+                NormeVan.SLHelper.ShowSimpleMessage("Het totaal klopt niet.", true, false);
+                return;
+            }
+
+            if (BoxOfficeManager.MemberHasPinAnPaymenttypesHasAPinPayment())
+            {
+                var lPin = new NormeVan.Views.UCPin();
+                lPin.IsCompleted = pAllPassed => Dispatcher.BeginInvoke(() =>
+                {
+                    if (pAllPassed)
+                        CommitWithPreChecks(pNeedAddressHardCopy, pIsTestTicket, pSendMail, pPrintTicket);
+                });
+                NormeVan.SLHelper.ShowWindow(lPin, 400, -1, true);
+                return;
+            }
+
+            if (BoxOfficeManager.Order.PaymentTypesTransactions.Count > 1)
+            {
+                var lConfirm = new ucConfirmMultiplePaymenttypes { Title = "Betaalwijzen bevestigen" };
+                NormeVan.SLHelper.ShowWindow(lConfirm, 400, -1, true);
+                lConfirm.PopInBaseInstance.OKButton.Click += (pSender, pArgs) => DoCommit(pNeedAddressHardCopy, pIsTestTicket, pSendMail, pPrintTicket);
+                return;
+            }
+
+            DoCommit(pNeedAddressHardCopy, pIsTestTicket, pSendMail, pPrintTicket);
+        }
+}
 }

@@ -419,5 +419,26 @@ namespace BoxOffice.SL.Views
 
     #endregion
 
-  }
+  
+    /// <summary>
+    /// Betalen, verwijderen en (deels) afhalen kan alleen met aangevinkte regels
+    /// </summary>
+    private void EnableDisableOrderDetailActionButtons()
+    {
+      bool vAnyChecked = BoxOfficeManager.Order != null && BoxOfficeManager.Order.OrderDetails != null
+                         && BoxOfficeManager.Order.OrderDetails.Any(x => x.Checked && !x.TicketTaken);
+      btnOrderItems.IsEnabled = vAnyChecked;
+      btnDeleteOrderItems.IsEnabled = vAnyChecked;
+      btnDoTakePartialOrder.IsEnabled = vAnyChecked;
+    }
+
+    /// <summary>
+    /// Er zijn betaalwijzen ingevuld, maar samen zijn ze niet het totaal van de transactie
+    /// </summary>
+    private bool TotalVsDifferentPaymentTypesIsNotEqual()
+    {
+      return BoxOfficeManager.Order != null && BoxOfficeManager.Order.PaymentTypesTransactions.Any()
+             && BoxOfficeManager.Order.DifferenceInTotalFromOrderDetailsAndTotalInMultiplePayments() != 0;
+    }
+}
 }

@@ -315,7 +315,7 @@ namespace BoxOffice.SL.Views
                 PushStandardNotification("Start printen ticket(s)", NotificationType.FirstUse);
 
                 if (BoxOfficeManager.CurrentSelectedBoxOffice.PrinterType ==
-                    (int)PrinterTypes.Boca)
+                    PrinterTypes.Boca)
                 {
                     var counter = 0;
                     try
@@ -348,7 +348,7 @@ namespace BoxOffice.SL.Views
                 }
 
                 // bons for entranceticket
-                if (BoxOfficeManager.CurrentSelectedBoxOffice.PrinterType == (int)PrinterTypes.Network)
+                if (BoxOfficeManager.CurrentSelectedBoxOffice.PrinterType == PrinterTypes.Network)
                 {
                     try
                     {

@@ -359,6 +359,7 @@ namespace BoxOffice.SL.Views
 
         private void BindActionsAndEvents()
         {
+            _loadingManager = new LoadingManager(this);
             dgTicketTypes.SelectionChanged += delegate(object sender, Telerik.Windows.Controls.SelectionChangeEventArgs e)
             {
                 if (dgTicketTypes.SelectedItem != null)
@@ -379,58 +380,58 @@ namespace BoxOffice.SL.Views
             this.cmbCapGroupFilter.SelectionChanged += delegate(object sender, Telerik.Windows.Controls.SelectionChangedEventArgs e)
             {
                 if (this.cmbCapGroupFilter.HasOpenDropDown == false)
-                    this.DoSelectionChangedOnCmbCapGroupFilter();
+                    this.CmbCapGroupFilterSelectionChanged(sender, e);
             };
 
             this.cmbCapGroupFilter.DropDownClosed += (sender, e) =>
             {
-                this.DoSelectionChangedOnCmbCapGroupFilter();
+                this.CmbCapGroupFilterSelectionChanged(sender, null);
             };
 
             this.cmbRanks.SelectionChanged += delegate(object sender, Telerik.Windows.Controls.SelectionChangedEventArgs e)
             {
                 if (this.cmbRanks.HasOpenDropDown == false)
-                    this.DoSelectionChangedOnCmbRanks();
+                    this.CmbRanksSelectionChanged(sender, e);
             };
 
             this.cmbRanks.DropDownClosed += (sender, e) =>
             {
-                this.DoSelectionChangedOnCmbRanks();
+                this.CmbRanksSelectionChanged(sender, null);
             };
 
-            this.btnShowRefresh.Click += delegate(UCButtonControl pButton)
+            this.btnShowRefresh.Click += delegate(object pButton, RoutedEventArgs pArgs)
             {
                 RefreshShows();
             };
 
-            btnProductsRefresh.Click += delegate(UCButtonControl pButton)
+            btnProductsRefresh.Click += delegate(object pButton, RoutedEventArgs pArgs)
             {
                 ReloadShopProducts();
             };
 
-            this.btnSearchShowClear.Click += delegate(UCButtonControl pButton)
+            this.btnSearchShowClear.Click += delegate(object pButton, RoutedEventArgs pArgs)
             {
-                this.tbSearchShow.Text = string.Empty;
+                this.tbFilterShow.Text = string.Empty;
             };
 
-            this.btnSearchProductClear.Click += delegate(UCButtonControl pButton)
+            this.btnSearchProductClear.Click += delegate(object pButton, RoutedEventArgs pArgs)
             {
-                this.tbSearchProduct.Text = string.Empty;
+                this.tbFilterProduct.Text = string.Empty;
             };
 
             this.ucRoommap.CapacitiesAreUpdated.Subscribe(pX =>
             {
                 if (ucMatrix.Visibility == Visibility.Visible)
                 {
-                    ucMatrix.RefreshMatrix();
+                    OnCapacitiesChanged(pX);
                 }
             });
 
             this.ucRoommap.SeatmapManager.Seatmap.SelectedSeatCountChanged += this.SetCountOrderItems;
-            ucMatrix.OnCellClick += x => this.DoOnCellClick(x);
-            ucMatrix.OnCellRoommapClick += x => this.DoOnCellRoommapClick(x);
-            ucScheduleView.OnCellClick += x => this.DoOnCellClick(x);
-            ucScheduleView.OnCellRoommapClick += x => this.DoOnCellRoommapClick(x);
+            ucMatrix.OnCellClick += x => this.OnShowSelected(x);
+            ucMatrix.OnCellRoommapClick += x => this.OnShowSelectedForSeatmap(x);
+            ucScheduleView.OnCellClick += x => this.OnScheduleShowSelected(x);
+            ucScheduleView.OnCellRoommapClick += x => this.OnScheduleShowSelectedForSeatmap(x);
             this.ucCollecting.ReservationOrWaitinListDropped += delegate
             {
                 this._boxOfficeMode = BoxOfficeMode.ReservationPaymentDropped;
@@ -440,7 +441,7 @@ namespace BoxOffice.SL.Views
             };
 
             // Subscriptions on other events
-            this.BoxOfficeManager.AfterCommitOrderItem += this.BoxOfficeManager_AfterCommitOrderItem;
+            this.BoxOfficeManager.AfterCommitOrderItem += this.OnOrderItemCommitted;
 
 
             if (ucRoommap != null)
@@ -454,10 +455,10 @@ namespace BoxOffice.SL.Views
                 if (pShow != null)
                 {
                     BoxOfficeManager.CurrentSelectedShow = pShow;
-                    if (BoxOfficeManager.CurrentSelectedShow.Seatmapped)
+                    if (BoxOfficeManager.CurrentSelectedShow.HasRoommap)
                     {
-                        SetCurrentSelectedDateTime(BoxOfficeManager.CurrentSelectedShow.DateTimeshow);
-                        DoViewSeatmap();
+                        SetCurrentSelectedDateTime(BoxOfficeManager.CurrentSelectedShow.DateTimeStart);
+                        ForceSeatMapView();
                     }
                 }
             });
@@ -470,7 +471,7 @@ namespace BoxOffice.SL.Views
             {
                 if(BoxOfficeManager.CurrentSelectedTicketType!=null)
                 {
-                    var selectedItem = dgTicketTypes.ItemsSource.OfType<TicketType>().FirstOrDefault(x => x.Id == BoxOfficeManager.CurrentSelectedTicketType.Id);
+                    var selectedItem = dgTicketTypes.ItemsSource.OfType<TicketType>().FirstOrDefault(x => x.TicketTypeId == BoxOfficeManager.CurrentSelectedTicketType.TicketTypeId);
                     if (selectedItem != null)
                     {
                         dgTicketTypes.SelectedItem = selectedItem;
@@ -508,7 +509,7 @@ namespace BoxOffice.SL.Views
 
             this._reloadShowList += delegate(ShowFilter showFilter, bool forceReloadHotCapacityStates)
             {
-                this.ucCollecting.BindShowsView(showFilter, forceReloadHotCapacityStates);
+                this.LoadShows(showFilter, forceReloadHotCapacityStates);
 
             };
 
@@ -516,14 +517,12 @@ namespace BoxOffice.SL.Views
             this._setCurrentSelectedShow.Subscribe(delegate(object pMatrixOrRoommapCell)
             {
                 // Is piped to "_showSelectionChangedFilterObservable"
-                Seatmappable show = pMatrixOrRoommapCell as Seatmappable; // "Show" as well as "Product"
-              
-                BoxOfficeManager.CurrentSelectedShow = show;
+                SetCurrentSelectedShow(pMatrixOrRoommapCell); // "Show" as well as "Product"
 
                 if (BoxOfficeManager.CurrentSelectedShow != null)
                 {
                     BoxOfficeManager.CurrentSelectedTicketType = BoxOfficeManager.TicketTypes.FirstOrDefault();
-                    SetCurrentSelectedDateTime(BoxOfficeManager.CurrentSelectedShow.DateTimeshow);
+                    SetCurrentSelectedDateTime(BoxOfficeManager.CurrentSelectedShow.DateTimeStart);
                 }
             });
 
@@ -535,8 +534,8 @@ namespace BoxOffice.SL.Views
 
                 if (BoxOfficeManager.CurrentSelectedShow != null)
                 {
-                    if (BoxOfficeManager.CurrentSelectedShow.Seatmapped)
-                        DoViewSeatmap();
+                    if (BoxOfficeManager.CurrentSelectedShow.HasRoommap)
+                        ForceSeatMapView();
                     else
                     {
                         ucRoommap.CloseOpenGuiElements();
@@ -545,11 +544,11 @@ namespace BoxOffice.SL.Views
             });
 
             this.btnAddOrderDetail.Click += (sender, args) => this._addOrderItem.OnNext(args);
-            this._addOrderItem.Subscribe(pArgs => DoCommitWithPreChecksHelper());
+            this._addOrderItem.Subscribe(AddOrderItem);
 
             this.btnDeleteOrderItems.Click += delegate
             {
-                var result = dgOrderDetails.ItemsSource.OfType<OrderDetail>().Where(x => x.IsSelectedInGui).ToList();
+                var result = DgOrderDetails.ItemsSource.OfType<OrderDetail>().Where(x => x.Checked).ToList();
 
                 if(result.Any() == false)
                     SLHelper.ShowSimpleMessage("Geen orderdetails geselecteerd");
@@ -565,71 +564,13 @@ namespace BoxOffice.SL.Views
                 if (pItems == null || !pItems.Any())
                     return;
                 
-                this.DoDiscardItemsFromOrder(pItems);
+                this.RemoveTicketType(pItems);
                 this.BindVisitorView();
             });
 
-            this._discardOrder.Subscribe(delegate
-            {
-                try
-                { 
-                    if (BoxOfficeManager.Order != null)
-                    {
-                        foreach (OrderDetail orderDetail in BoxOfficeManager.Order.OrderDetails)
-                        {
-                            BoxOfficeManager.RemoveOrderItemFromOrder(orderDetail);
-                        }
-                        long number;
-                       
-                        Task<DataAccessResult> result = null;
-                        while (string.IsNullOrWhiteSpace(ucRoommap.SeatmapManager.CurrentSessionId))
-                        {
-                            Thread.Sleep(100);
-                        }
-                        var selectedShow = BoxOfficeManager.CurrentSelectedShow;
-                        if (long.TryParse(ucRoommap.SeatmapManager.CurrentSessionId, out number))
-                        {
-                            result = DataQueries.PromoteDiscardOrder(BoxOfficeManager, ucRoommap.SeatmapManager.CurrentSessionId);
-                        }
-                        else
-                        {
-                            result = DataQueries.ReplaceSeatRemakeOrder(BoxOfficeManager, ucRoommap.SeatmapManager.CurrentSessionId);
-                        }
+            this._discardOrder.Subscribe(DiscardOrder);
 
-                        result.ContinueWith(pX =>
-                        {
-                            if (pX.Result.Success)
-                            {
-                                List<Seat> seats = pX.Result.ReturnValue as List<Seat>;
-                                if (seats != null)
-                                {
-                                    seats.RearrangeSeatList();
-                                    ucRoommap.SeatmapManager.Seatmap.SetSeatData(seats);
-                                    ucRoommap.SeatmapManager.PreptNewSession();
-                                    ucRoommap.SetSessionId(StaticMethods.SessionIdHasBeenReplaced);
-                                    tabControlMainLeft.SelectedIndex = 0;
-                                    _setCurrentSelectedShow.OnNext(selectedShow);
-                                }
-                            }
-                        });
-                        
-                        ResetBoxOffice(false);
-                    }
-                    else
-                    {
-                        ResetBoxOffice(true);
-                        BoxOfficeManager.CurrentSelectedShow = null;
-                        BoxOfficeManager.CurrentSelectedTicketType = null;
-                        _setCurrentSelectedShow.OnNext(null);
-                    }
-                }
-                catch(Exception ex)
-                {
-
-                }
-            });
-
-            this.btnOrderItems.Click += delegate
+            this.btnEditOrderItems.Click += delegate
             {
 
                 var detail = new ucOrderDetailList(BoxOfficeManager.Order);
@@ -650,7 +591,7 @@ namespace BoxOffice.SL.Views
                             ResetBoxOffice(false);
                             this.LoadOrderItems.OnNext(pDetail1.OrderId);
                             if (BoxOfficeManager.CurrentSelectedShow != null)
-                                SetCurrentSelectedDateTime(BoxOfficeManager.CurrentSelectedShow.DateTimeshow);
+                                SetCurrentSelectedDateTime(BoxOfficeManager.CurrentSelectedShow.DateTimeStart);
 
                             this.RefreshUCSeriePossibilty();
                             this.BindVisitorView();
@@ -667,7 +608,7 @@ namespace BoxOffice.SL.Views
 
         
 
-            this.btnDoTakePartialOrder.Click += (pSender, pArgs) => DoMovePartialOrder();
+            this.btnDoTakePartialOrder.Click += (pSender, pArgs) => DoCommitWithPreChecksHelper();
             this.btnBookBackOrderItems.Click += delegate(object sender, RoutedEventArgs args)
             {
                 Order order = BoxOfficeManager.Order;
@@ -678,25 +619,13 @@ namespace BoxOffice.SL.Views
                 {
                     if (dialog.SelectedVal == (int)DialogResult.OK)
                     {
-                        this._bookbackOrderItems.OnNext(args);
+                        DoBookBack(sender, args);
                     }
                 });
                 SLHelper.ShowWindow(dialog, 350);
             };
 
-            this._bookbackOrderItems.Subscribe(async pArgs =>
-            {
-                Order order = BoxOfficeManager.Order;
-                await BoxOfficeManager.BookBackOrder();
-                ResetBoxOffice();
-                BoxOfficeManager.CurrentSelectedShow = null;
-                BoxOfficeManager.CurrentSelectedTicketType = null;
-                SetCurrentSelectedDateTime();
-                this.HidePlaceholderAndShowWholeRightPartOfWorkArea(true);
-                this._setCurrentSelectedShow.OnNext(null);
-                this.SetCountOrderItems(0);
-                _loadingManager.HideLoading();
-            });
+            this._bookbackOrderItems.Subscribe(DoBookBackWithGivenOrderDetails);
 
             this.LoadOrderItems.Subscribe(pOrderId =>
             {
@@ -718,7 +647,7 @@ namespace BoxOffice.SL.Views
                     BoxOfficeManager.AddCinemaCardDutch(BoxOfficeManager.Order.CinemaCardDutch);
               
                 if (ucMatrix.Visibility == Visibility.Visible)
-                    this.ucMatrix.SelectedDate = BoxOfficeManager.Order.OrderCreationDate;
+                    this.ucMatrix.SelectedDay = BoxOfficeManager.Order.OrderCreationDate.Date;
 
                 this._boxOfficeMode = BoxOfficeMode.IniState;
                 this.BindOrderDetailView();
@@ -729,7 +658,7 @@ namespace BoxOffice.SL.Views
                 if (BoxOfficeManager.Order != null)
                 {
                     cmbPaymentTypes.AutoSelectIfOnePaymentMomentAvailable(BoxOfficeManager.Order);
-                    SetButtonPaymentTypes();
+                    SetPaymentButtonContentToPayOrReserve();
                     this.DoCmbPaymentTypesOnSelectionChanged();
                     this.BindVisitorView();
                 }
@@ -763,24 +692,17 @@ namespace BoxOffice.SL.Views
               
             });
 
-            this.btnSelectedVisitorClear.Click += delegate
-            {
-                ClearCurrentSelectedVisitor();
-                ClearCurrentSelectedPaymentTypeTransaction();
-                BoxOfficeManager.Order.HorecaCustomer.AccountId = 0;
-                BoxOfficeManager.Order.HorecaCustomer.Name = "";
-                ucBarRightPart.InitHorecaCustomerDetails();
-            };
+            this.btnSelectedVisitorClear.Click += ReleaseVisitor;
 
 
             this.SelectVisitor.Subscribe(delegate(int pVisitorId)
             {
-                ucVisitor.LoadVisitor(pVisitorId);
+                SetCurrentVisitor(pVisitorId);
             });
 
             this.SelectVisitorViaPass.Subscribe(delegate(string passNumber)
             {
-                ucVisitor.LoadVisitorViaPass(passNumber);
+                SetCurrentVisitorViaPasCode(passNumber);
             });
 
             this.ucVisitor.VisitorIsUpdated.Subscribe(delegate(int pVisitorId) { SelectVisitor.OnNext(pVisitorId); });
@@ -788,13 +710,13 @@ namespace BoxOffice.SL.Views
             this._lazyLoad.Subscribe(delegate
             {
                 
-                this.ucCollecting.BindBusinessView(Visibility.Visible);
+                GetData(null);
                 HidePlaceholderAndShowWholeRightPartOfWorkArea(true);
             });
 
             this._ticketTypesRefreshLoad.Subscribe(delegate
             {
-                this.DoOnTicketTypesSuccessfulLoad();
+                this.BindTicketTypesView();
                 BindOrderDetailView();
             });
 
@@ -838,13 +760,13 @@ namespace BoxOffice.SL.Views
                     this._boxOfficeMode = BoxOfficeMode.IniState;
 
                     if (order.OrderDetails.Any())
-                        SetCurrentSelectedDateTime(order.OrderDetails.OrderBy(m => m.DateTimeShow).First().DateTimeShow);
+                        SetCurrentSelectedDateTime(order.OrderDetails.OrderBy(m => m.ShowDateTimeStart).First().ShowDateTimeStart);
 
                     //zet de paymenttype
                     if (order != null)
                     {
                         cmbPaymentTypes.AutoSelectIfOnePaymentMomentAvailable(BoxOfficeManager.Order);
-                        SetButtonPaymentTypes();
+                        SetPaymentButtonContentToPayOrReserve();
                         this.DoCmbPaymentTypesOnSelectionChanged();
                     }
 
@@ -925,5 +847,85 @@ namespace BoxOffice.SL.Views
         {
             this.DoCommit(needAddressHardCopy(), isTestTicket(), sendMail(), printTicket());
         }
-    }
+    
+        private LoadingManager _loadingManager;
+        private NormeVan.Show _boundShow;
+
+        /// <summary>
+        /// De dag van de gekozen voorstelling of transactie komt in de matrix; de schermen die van de voorstelling afhangen
+        /// volgen haar, ook als haar rangen, capaciteiten en kaartsoorten later binnenkomen
+        /// </summary>
+        private void SetCurrentSelectedDateTime(DateTime? pDateTime = null)
+        {
+            if (pDateTime.HasValue && ucMatrix.SelectedDay != pDateTime.Value.Date)
+            {
+                ucMatrix.SelectedDay = pDateTime.Value.Date;
+            }
+            if (_boundShow != BoxOfficeManager.CurrentSelectedShow)
+            {
+                if (_boundShow != null) _boundShow.PropertyChanged -= CurrentSelectedShowPropertyChanged;
+                _boundShow = BoxOfficeManager.CurrentSelectedShow;
+                if (_boundShow != null) _boundShow.PropertyChanged += CurrentSelectedShowPropertyChanged;
+            }
+            BindViewsDependendOnShowChange();
+        }
+
+        private void CurrentSelectedShowPropertyChanged(object pSender, System.ComponentModel.PropertyChangedEventArgs pArgs)
+        {
+            switch (pArgs.PropertyName)
+            {
+                case "Ranks":
+                    BindViewsDependendOnShowChange();
+                    break;
+                case "CapacitiesAvailable":
+                    BindCapacitiesView();
+                    BindCapacityGroupFilter();
+                    break;
+                case "TicketTypes":
+                    BindTicketTypesView();
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// De verkoop na een wijziging in de voorstelling (bv. vervallen reserveringen): toon haar opnieuw
+        /// </summary>
+        private void SetCurrenSellingContent()
+        {
+            BindViewsDependendOnShowChange();
+            HidePlaceholderAndShowWholeRightPartOfWorkArea(false);
+        }
+
+        /// <summary>
+        /// Aanslaan kan met een gekozen kaartsoort of product
+        /// </summary>
+        private void BindOrderTicketlistView()
+        {
+            btnAddOrderDetail.IsEnabled = BoxOfficeManager.CurrentSelectedTicketType != null || BoxOfficeManager.CurrentSelectedShopProduct != null;
+        }
+
+        /// <summary>
+        /// De eerder gekozen kaartsoort is er niet meer: kies de eerste
+        /// </summary>
+        private void DoOnDatagridTicketTypesBinding()
+        {
+            if (dgTicketTypes.Items.Count > 0)
+            {
+                dgTicketTypes.SelectedItem = dgTicketTypes.Items[0];
+            }
+        }
+
+        private void VisibilityCinemaCardDutch(bool pOrderHoldsCard)
+        {
+            _btnBioscoopBon.Visibility = pOrderHoldsCard || Member.HasCardCinemaDutch ? Visibility.Visible : Visibility.Collapsed;
+        }
+
+        private void VisibilityElreVik(bool pOrderHoldsWallet)
+        {
+            if (pOrderHoldsWallet)
+            {
+                _btnWalletAsWalletCard.Visibility = Visibility.Visible;
+            }
+        }
+}
 }

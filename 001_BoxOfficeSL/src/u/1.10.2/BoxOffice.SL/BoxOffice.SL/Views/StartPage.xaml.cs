@@ -352,5 +352,27 @@ namespace BoxOffice.SL.Views
         }
 
         #endregion
-    }
+    
+        /// <summary>
+        /// Print de bon van de laatst afgerekende transactie nog eens
+        /// </summary>
+        public void PrintLastHorecaBon()
+        {
+            if (BoxOfficeManager.LastCommitedOrderId < 1)
+            {
+                PushStandardNotification("Er is nog geen transactie afgerekend.", NotificationType.Info);
+                return;
+            }
+            BoxOfficeService.GetHorecaHardcopy(BoxOfficeManager.LastCommitedOrderId, null).ExecuteServerFunction().Subscribe(PrintHorecaHardCopy);
+        }
+
+        /// <summary>
+        /// De gekozen voorstelling is veranderd (teruggeboekt): haal haar gegevens opnieuw op en toon ze
+        /// </summary>
+        private void ShowsView_OnPresentationSelectionChanged(object pSender, EventArgs pArgs)
+        {
+            RefreshShows();
+            BindViewsDependendOnShowChange();
+        }
+}
 }

@@ -540,5 +540,47 @@ namespace BoxOffice.SL.Views
                 ucBarRightPart.DoSecurityInits();
             }
         }
-    }
+    
+        /// <summary>
+        /// De betaalwijzen van deze kassa; die aan een persoon gebonden zijn (reserveren) alleen met een gekozen bezoeker
+        /// </summary>
+        private void BindPaymentTypesView()
+        {
+            var lPaymentTypes = BoxOfficeManager.PaymentTypes
+                .Where(x => x.IsInCurrentKassa && (!x.IsPersonDependent || BoxOfficeManager.CurrentSelectedVisitor != null))
+                .OrderBy(x => x.SortOrder).ToList();
+            var lSelectedPaymentType = BoxOfficeManager.CurrentSelectedPaymentType;
+
+            cmbPaymentTypes.ItemsSource = lPaymentTypes;
+            cmbPaymentTypes.SelectedItem = lSelectedPaymentType == null ? null : lPaymentTypes.FirstOrDefault(x => x.Id == lSelectedPaymentType.Id);
+            if (cmbPaymentTypes.SelectedItem == null && lPaymentTypes.Any())
+            {
+                cmbPaymentTypes.SelectedIndex = 0;
+            }
+            SetPaymentButtonContentToPayOrReserve();
+        }
+
+        /// <summary>
+        /// De gekozen bezoeker boven de transactie
+        /// </summary>
+        private void BindVisitorView()
+        {
+            var lVisitor = BoxOfficeManager.CurrentSelectedVisitor;
+            SelectedVisitorPanel.Visibility = lVisitor == null ? Visibility.Collapsed : Visibility.Visible;
+            _lblSelectedVisitor.Text = lVisitor == null ? string.Empty : string.Format("Bezoeker: {0} {1} {2}", lVisitor.Firstname, lVisitor.Infix, lVisitor.Lastname).Replace("  ", " ");
+        }
+
+        /// <summary>
+        /// Welke walletkaarten deze organisatie heeft: kaarten met eenheden (strippenkaart) en kaarten met een saldo
+        /// </summary>
+        private void LoadCardTypesAllowedForWalletCallback(GetTypesOfCardsServerResult pResult)
+        {
+            if (pResult == null || pResult.CardTypes == null)
+            {
+                return;
+            }
+            this._btnWalletAsUnitCard.Visibility = pResult.CardTypes.Any(x => x.AmountPerUnit > 0) ? Visibility.Visible : Visibility.Collapsed;
+            this._btnWalletAsWalletCard.Visibility = pResult.CardTypes.Any(x => x.AmountPerUnit == 0) ? Visibility.Visible : Visibility.Collapsed;
+        }
+}
 }
