@@ -349,5 +349,13 @@ namespace NormeVan
         {
             return Seatmap.GetMarkedSeatIdsCsv();
         }
+
+        /// <summary>
+        /// Begint een nieuwe verkoop op de plattegrond: geen stoelen meer aangewezen
+        /// </summary>
+        public void PreptNewSession()
+        {
+            Seatmap.ClearHotStatus();
+        }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.ComponentModel;
 using System.Linq;
 using System.Threading.Tasks;
 using BoxOffice.Model;
@@ -17,7 +18,7 @@ namespace NormeVan
     /// de open transactie (Order) en de lijsten die na het inloggen en tijdens het verkopen geladen worden.
     /// Zet regels via de server in de open transactie, haalt een bestaande transactie op, verwijdert regels en boekt terug.
     /// </summary>
-    public class BoxOfficeManager
+    public class BoxOfficeManager : INotifyPropertyChanged
     {
         #region Constants
 
@@ -77,6 +78,24 @@ namespace NormeVan
 
         #endregion
 
+        /// <summary>
+        /// De lijsten die schermen tonen melden hun wijziging
+        /// </summary>
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        private void RaisePropertyChanged(string pPropertyName)
+        {
+            if (PropertyChanged != null)
+                PropertyChanged(this, new PropertyChangedEventArgs(pPropertyName));
+        }
+
+        private ObservableCollection<Show> _shows;
+        private ObservableCollection<DallaNex.EntityFramework.Models.Package> _packages;
+        private ObservableCollection<OrderSummary> _orderHistory;
+        private ObservableCollection<VisitorClient> _availableVisitors;
+        private ObservableCollection<OrderDetail> _availableOrdersForCollecting;
+        private ObservableCollection<OrderDetail> _availableOrdersForCurrentShow;
+
         public BoxOfficeManager()
         {
             CleanBoxOffice();
@@ -89,7 +108,11 @@ namespace NormeVan
 
         #region Session lists
 
-        public ObservableCollection<Show> Shows { get; set; }
+        public ObservableCollection<Show> Shows
+        {
+            get { return _shows; }
+            set { _shows = value; RaisePropertyChanged("Shows"); }
+        }
         public bool ShowsDataIsFiltered { get; set; }
         public List<GenreSL> Genres { get; set; }
         public List<Serie> Series { get; set; }
@@ -97,7 +120,11 @@ namespace NormeVan
         public List<PaymentTypes> PaymentTypes { get; set; }
         public List<CapacityGroup> CapacityGroups { get; set; }
         public List<BoxOfficeClient> BoxOfficeClients { get; set; }
-        public ObservableCollection<DallaNex.EntityFramework.Models.Package> Packages { get; set; }
+        public ObservableCollection<DallaNex.EntityFramework.Models.Package> Packages
+        {
+            get { return _packages; }
+            set { _packages = value; RaisePropertyChanged("Packages"); }
+        }
         public List<PassPreCodes> PassPreCodes { get; set; }
         public VisitorFormContexts VisitorFormContexts { get; set; }
         public List<GenderMapping> GenderMappings { get; set; }
@@ -116,10 +143,22 @@ namespace NormeVan
 
         public ObservableCollection<TicketType> HorecaDiscounts { get; set; }
         public ObservableCollection<SeriePossibilitie> SeriePossibilities { get; set; }
-        public ObservableCollection<OrderSummary> OrderHistory { get; set; }
+        public ObservableCollection<OrderSummary> OrderHistory
+        {
+            get { return _orderHistory; }
+            set { _orderHistory = value; RaisePropertyChanged("OrderHistory"); }
+        }
         public ObservableCollection<OpenOrder> OpenOrders { get; set; }
-        public ObservableCollection<VisitorClient> AvailableVisitors { get; set; }
-        public ObservableCollection<OrderDetail> AvailableOrdersForCollecting { get; set; }
+        public ObservableCollection<VisitorClient> AvailableVisitors
+        {
+            get { return _availableVisitors; }
+            set { _availableVisitors = value; RaisePropertyChanged("AvailableVisitors"); }
+        }
+        public ObservableCollection<OrderDetail> AvailableOrdersForCollecting
+        {
+            get { return _availableOrdersForCollecting; }
+            set { _availableOrdersForCollecting = value; RaisePropertyChanged("AvailableOrdersForCollecting"); }
+        }
 
         #endregion
 
@@ -626,7 +665,17 @@ namespace NormeVan
         /// <summary>
         /// Alle kaartjes van de gekozen voorstelling in afgeronde transacties
         /// </summary>
-        public ObservableCollection<OrderDetail> AvailableOrdersForCurrentShow { get; set; }
+        public ObservableCollection<OrderDetail> AvailableOrdersForCurrentShow
+        {
+            get { return _availableOrdersForCurrentShow; }
+            set
+            {
+                _availableOrdersForCurrentShow = value;
+                RaisePropertyChanged("AvailableOrdersForCurrentShow");
+                RaisePropertyChanged("AvailableOrdersForCurrentShowNotYetCollected");
+                RaisePropertyChanged("AvailableOrdersForCurrentShowOnWaitingList");
+            }
+        }
 
         /// <summary>
         /// Nog af te halen (niet op de wachtlijst)

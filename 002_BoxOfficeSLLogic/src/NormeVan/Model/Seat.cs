@@ -1,4 +1,8 @@
+using System.Linq;
 using System.Runtime.Serialization;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Media;
 using System.ServiceModel.DomainServices.Client;
 
 namespace NormeVan.Model
@@ -21,7 +25,7 @@ namespace NormeVan.Model
         private string _accountName;
         private string _lastName;
         private string _organisation;
-        private System.DateTime? _dateTimeLocked;
+        private System.DateTime _dateTimeLocked;
         private int _basResult;
 
         [DataMember]
@@ -109,7 +113,7 @@ namespace NormeVan.Model
         }
 
         [DataMember]
-        public System.DateTime? DateTimeLocked
+        public System.DateTime DateTimeLocked
         {
             get { return _dateTimeLocked; }
             set { if (_dateTimeLocked != value) { RaiseDataMemberChanging("DateTimeLocked"); ValidateProperty("DateTimeLocked", value); _dateTimeLocked = value; RaiseDataMemberChanged("DateTimeLocked"); } }
@@ -121,5 +125,101 @@ namespace NormeVan.Model
             get { return _basResult; }
             set { if (_basResult != value) { RaiseDataMemberChanging("BasResult"); ValidateProperty("BasResult", value); _basResult = value; RaiseDataMemberChanged("BasResult"); } }
         }
-    }
+    
+        #region Weergave op de zaalplattegrond (client)
+
+        private bool _hotStatus;
+        private Border _border;
+
+        /// <summary>
+        /// Hoe de stoel gekleurd wordt (status, of rang)
+        /// </summary>
+        public SeatColorType ColorType { get; set; }
+
+        /// <summary>
+        /// Door de kassier aangewezen (geselecteerd) om vast te zetten of aan te slaan
+        /// </summary>
+        public bool HotStatus
+        {
+            get { return _hotStatus; }
+            set
+            {
+                _hotStatus = value;
+                SetColor();
+            }
+        }
+
+        /// <summary>
+        /// Positie op het tekenvlak
+        /// </summary>
+        public int X { get; set; }
+        public int Y { get; set; }
+
+        public Border Border
+        {
+            get { return _border ?? (_border = new Border { BorderThickness = ATConstants.BorderThickness }); }
+        }
+
+        /// <summary>
+        /// Kleurt de stoel naar zijn status: vrij, geselecteerd, vastgezet (door deze of een andere transactie), bezet, binnen, geblokkeerd of geen stoel
+        /// </summary>
+        public void SetColor()
+        {
+            SolidColorBrush lBorder;
+            SolidColorBrush lBackground;
+            int lCurrentOrderId = Singletons.BoxOfficeManagerInstance == null || Singletons.BoxOfficeManagerInstance.Order == null ? 0 : Singletons.BoxOfficeManagerInstance.Order.Id;
+            switch ((Status ?? string.Empty).ToLower())
+            {
+                case "g":
+                    lBorder = ATConstants.NoSeatStyleBorderColor;
+                    lBackground = ATConstants.NoSeatStyleBackgroundColor;
+                    break;
+                case "b":
+                    lBorder = ATConstants.BlockedStyleBorderColor;
+                    lBackground = HotStatus ? ATConstants.BlockedSelectedStyleBackgroundColor : ATConstants.BlockedStyleBackgroundColor;
+                    break;
+                case "1":
+                case "r":
+                    lBorder = OrderId > 0 && OrderId == lCurrentOrderId ? ATConstants.SameOrderStyleBorderColor : ATConstants.TakenSeatStyleBorderColor;
+                    lBackground = OrderId > 0 && OrderId == lCurrentOrderId ? ATConstants.SameOrderStyleBackgroundColor : ATConstants.TakenSeatStyleBackgroundColor;
+                    break;
+                case "i":
+                    lBorder = ATConstants.TakenSeatAndInsideStyleBorderColor;
+                    lBackground = ATConstants.TakenSeatAndInsideStyleBackgroundColor;
+                    break;
+                case "m":
+                    lBorder = OrderId == lCurrentOrderId ? ATConstants.LockedSeatCurrentOrderStyleBorderColor : ATConstants.LockedSeatOtherOrderStyleBorderColor;
+                    lBackground = OrderId == lCurrentOrderId ? ATConstants.LockedSeatCurrentOrderStyleBackgroundColor : ATConstants.LockedSeatOtherOrderStyleBackgroundColor;
+                    break;
+                default:
+                    lBorder = ATConstants.UnSelectedStyleBorderColor;
+                    lBackground = HotStatus ? ATConstants.SelectedStyleBackgroundColor : ATConstants.UnSelectedStyleBackgroundColor;
+                    if (!HotStatus && ColorType == SeatColorType.RanksRgbaSvg)
+                        lBackground = RankBrush() ?? lBackground;
+                    break;
+            }
+            Border.BorderBrush = lBorder;
+            Border.Background = lBackground;
+        }
+
+        /// <summary>
+        /// Kleur van een stoel van dezelfde transactie als de stoel onder de muis
+        /// </summary>
+        public void SetHoverColor()
+        {
+            Border.BorderBrush = ATConstants.SameOrderStyleBorderColor;
+            Border.Background = ATConstants.SameOrderStyleBackgroundColor;
+        }
+
+        private SolidColorBrush RankBrush()
+        {
+            var lShow = Singletons.BoxOfficeManagerInstance == null ? null : Singletons.BoxOfficeManagerInstance.CurrentSelectedShow;
+            if (lShow == null || lShow.Ranks == null)
+                return null;
+            int lIndex = lShow.Ranks.FindIndex(x => x.Id == RankId);
+            return lIndex < 0 ? null : SLHelper.GetSolidColorBrushFromHex(Helper.RankColors[lIndex % Helper.RankColors.Length]);
+        }
+
+        #endregion
+}
 }

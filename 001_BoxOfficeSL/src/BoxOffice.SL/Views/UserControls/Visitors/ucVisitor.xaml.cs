@@ -518,5 +518,15 @@ namespace BoxOffice.SL.Views
         {
             throw new NotSupportedException();
         }
-    }
+    
+        /// <summary>
+        /// De passen van de bezoeker
+        /// </summary>
+        private void BindPasses()
+        {
+            var lPasses = _currentVisitorClient == null ? null : _currentVisitorClient.Passes;
+            _passesItemsControl.ItemsSource = lPasses;
+            _spPasses.Visibility = lPasses != null && lPasses.Any() ? Visibility.Visible : Visibility.Collapsed;
+        }
+}
 }

@@ -515,5 +515,22 @@ namespace BoxOffice.SL.Views {
             };
         }
         #endregion
-    }
+    
+        /// <summary>
+        /// Verwijdert de regels van het gekozen product uit de transactie
+        /// </summary>
+        private void DeleteSelectedItems() {
+            var productDetail = DgOrderDetails.SelectedItem as ProductOrderDetail;
+            if (productDetail == null || BoxOfficeManager.Order == null || BoxOfficeManager.Order.OrderDetails == null) {
+                PushStandardNotification("U dient eerst een product te kiezen.", NotificationType.Warning);
+                return;
+            }
+            DeleteOrderItems(BoxOfficeManager.Order.OrderDetails.Where(x => x.TicketTypeId == productDetail.TicketTypeId && x.SalePrice == productDetail.SalePrice).ToList());
+        }
+
+        private void DeleteOrderItems(System.Collections.Generic.List<OrderDetail> pOrderDetails) {
+            if (pOrderDetails == null || !pOrderDetails.Any()) return;
+            SLHelper.StartPage._discardOrderItems.OnNext(pOrderDetails);
+        }
+}
 }
