@@ -27,6 +27,7 @@ namespace BoxOffice.Host
             var lAssembly = Environment.GetEnvironmentVariable("BOXOFFICE_ENTRY_ASSEMBLY") ?? Setting("EntryPointAssembly");
             var lType = Environment.GetEnvironmentVariable("BOXOFFICE_ENTRY_TYPE") ?? Setting("EntryPointType");
 
+            BoxOffice.Server.ServerHost.Start();
             var lHost = PluginHost.Start(lSettings, () => CreateApplication(lAssembly, lType));
             Console.Write(lHost.TakeLog());
             Console.Write(lHost.Describe());
