@@ -222,7 +222,7 @@ namespace BoxOffice.Server
         private static bool IsWallet(GiftCardKind pKind)
         {
             return pKind == GiftCardKind.ActiveWalletAsUnit || pKind == GiftCardKind.ActiveWalletAsWallet || pKind == GiftCardKind.Wallet
-                || pKind == GiftCardKind.WalletGiftcard || pKind == GiftCardKind.WalletKaart;
+                || pKind == GiftCardKind.WalletGiftcard || pKind == GiftCardKind.WalletKaart || pKind == GiftCardKind.Strippenkaart;
         }
 
         private string CardTypeName(SeedCard pCard)

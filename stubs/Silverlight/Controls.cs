@@ -365,7 +365,8 @@ namespace System.Windows.Controls
 
         private bool _replaceOnInput;
 
-        public string Text { get => (string)GetValue(TextProperty); set => SetValue(TextProperty, value ?? string.Empty); }
+        // a binding may set null: the text is then empty, as in Silverlight
+        public string Text { get => (string)GetValue(TextProperty) ?? string.Empty; set => SetValue(TextProperty, value ?? string.Empty); }
         public bool AcceptsReturn { get; set; }
         public bool IsReadOnly { get; set; }
         public int MaxLength { get; set; }

@@ -28,8 +28,9 @@ namespace BoxOffice.SL.Views
                 return;
             }
 
+            var lOrderDetail = pBookbackResult.OrderDetails == null ? null : pBookbackResult.OrderDetails.FirstOrDefault();
             lblSummary.Text = string.Format(pIsOrderFullyDeleted ? "Transactie {0} is volledig teruggeboekt." : "Transactie {0} is gedeeltelijk teruggeboekt.",
-                pBookbackResult.BookbackedOrderId);
+                lOrderDetail == null ? 0 : lOrderDetail.OrderId);
             if (pBookbackResult.HasMessage)
                 lblSummary.Text += " " + pBookbackResult.Message;
 
