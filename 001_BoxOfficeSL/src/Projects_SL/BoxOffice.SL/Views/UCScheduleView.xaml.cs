@@ -8,7 +8,7 @@ namespace BoxOffice.SL.Views
     /// <summary>
     /// Programmeringsweergave: de voorstellingen van een week op volgorde van aanvang; een voorstelling kiezen of naar haar zaal gaan
     /// </summary>
-    public partial class UcScheduleView : BaseUsercontrol
+    public partial class UCScheduleView : BaseUsercontrol
     {
         #region Fields
 
@@ -19,7 +19,7 @@ namespace BoxOffice.SL.Views
         public Action<Show> OnCellClick = null;
         public Action<Show> OnCellRoommapClick = null;
 
-        public UcScheduleView()
+        public UCScheduleView()
         {
             InitializeComponent();
             _weekStart = StartOfWeek(DateTime.Today);
