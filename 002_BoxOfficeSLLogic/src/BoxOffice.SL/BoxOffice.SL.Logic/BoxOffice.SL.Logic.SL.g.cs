@@ -369,6 +369,8 @@ namespace BoxOffice.Model {
         
         private bool _isInCurrentKassa;
         
+        private bool _isOrderAddressSuitable;
+        
         private bool _isPersonDependent;
         
         private string _name;
@@ -425,6 +427,24 @@ namespace BoxOffice.Model {
                     this.ValidateProperty("IsInCurrentKassa", value);
                     this._isInCurrentKassa = value;
                     this.RaiseDataMemberChanged("IsInCurrentKassa");
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the 'IsOrderAddressSuitable' value.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public bool IsOrderAddressSuitable {
+            get {
+                return this._isOrderAddressSuitable;
+            }
+            set {
+                if ((this._isOrderAddressSuitable != value)) {
+                    this.RaiseDataMemberChanging("IsOrderAddressSuitable");
+                    this.ValidateProperty("IsOrderAddressSuitable", value);
+                    this._isOrderAddressSuitable = value;
+                    this.RaiseDataMemberChanged("IsOrderAddressSuitable");
                 }
             }
         }

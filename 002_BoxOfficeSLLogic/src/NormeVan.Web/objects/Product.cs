@@ -3,7 +3,7 @@ using System.ServiceModel.DomainServices.Client;
 
 namespace NormeVan {
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/NormeVan")]
-    public sealed class Product : ComplexObject
+    public sealed class Product : ComplexObject, Seatmappable
     {
         private int _id;
         private string _title;

@@ -499,6 +499,16 @@ namespace BoxOffice.SL.Views
             }
             _radDataFormQuickVisitor.AcquireFocus();
         }
+
+        /// <summary>
+        /// De passen van de bezoeker
+        /// </summary>
+        private void BindPasses()
+        {
+            var lPasses = _currentVisitorClient == null ? null : _currentVisitorClient.Passes;
+            _passesItemsControl.ItemsSource = lPasses;
+            _spPasses.Visibility = lPasses != null && lPasses.Any() ? Visibility.Visible : Visibility.Collapsed;
+        }
     }
 
     public class PasExpiredConverter : IValueConverter
@@ -518,15 +528,5 @@ namespace BoxOffice.SL.Views
         {
             throw new NotSupportedException();
         }
-    
-        /// <summary>
-        /// De passen van de bezoeker
-        /// </summary>
-        private void BindPasses()
-        {
-            var lPasses = _currentVisitorClient == null ? null : _currentVisitorClient.Passes;
-            _passesItemsControl.ItemsSource = lPasses;
-            _spPasses.Visibility = lPasses != null && lPasses.Any() ? Visibility.Visible : Visibility.Collapsed;
-        }
-}
+    }
 }

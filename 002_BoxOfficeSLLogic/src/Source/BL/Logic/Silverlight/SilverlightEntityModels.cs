@@ -370,7 +370,7 @@ namespace NormeVan
     }
 
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/NormeVan")]
-    public sealed partial class Show : ComplexObject
+    public sealed partial class Show : ComplexObject, Seatmappable
     {
         #region Extensibility Method Definitions
 
