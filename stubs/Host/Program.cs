@@ -22,11 +22,14 @@ namespace BoxOffice.Host
             var lSettings = new HostSettings
             {
                 Source = new Uri(Environment.GetEnvironmentVariable("BOXOFFICE_SOURCE") ?? Setting("Source")),
-                OutOfBrowser = !pArgs.Contains("--in-browser")
+                OutOfBrowser = !pArgs.Contains("--in-browser"),
+                XapFile = Path.Combine(AppContext.BaseDirectory, "BoxOffice.SL.dll")
             };
             var lAssembly = Environment.GetEnvironmentVariable("BOXOFFICE_ENTRY_ASSEMBLY") ?? Setting("EntryPointAssembly");
             var lType = Environment.GetEnvironmentVariable("BOXOFFICE_ENTRY_TYPE") ?? Setting("EntryPointType");
 
+            // The user's Documents folder, as every Mac has: the program keeps its settings (Init.Ini) there.
+            Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "Documents"));
             BoxOffice.Server.ServerHost.Start();
             var lHost = PluginHost.Start(lSettings, () => CreateApplication(lAssembly, lType));
             Console.Write(lHost.TakeLog());

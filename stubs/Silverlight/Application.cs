@@ -219,6 +219,56 @@ namespace System.Net.Browser
     }
 }
 
+namespace System.Net
+{
+    public delegate void OpenReadCompletedEventHandler(object sender, OpenReadCompletedEventArgs e);
+
+    public class OpenReadCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
+    {
+        private readonly IO.Stream _result;
+        internal OpenReadCompletedEventArgs(IO.Stream pResult, Exception pError) : base(pError, false, null) { _result = pResult; }
+        public IO.Stream Result { get { RaiseExceptionIfNecessary(); return _result; } }
+    }
+
+    /// <summary>Silverlight's WebClient (it stands in for the framework's, which the program does not see): the
+    /// request goes through WebRequest.Create (so the registered client stack), the whole body is read before
+    /// OpenReadCompleted is raised on the UI thread, and a 304 Not Modified answers with an empty body.</summary>
+    public class WebClient
+    {
+        public WebHeaderCollection Headers { get; set; } = new WebHeaderCollection();
+        public WebHeaderCollection ResponseHeaders { get; private set; }
+        public event OpenReadCompletedEventHandler OpenReadCompleted;
+
+        public void OpenReadAsync(Uri address)
+        {
+            var lDispatcher = Windows.Deployment.Current.Dispatcher;
+            var lRequest = WebRequest.Create(address);
+            foreach (string lKey in Headers) lRequest.Headers[lKey] = Headers[lKey];
+            Threading.Tasks.Task.Run(() =>
+            {
+                IO.Stream lBody = null;
+                Exception lError = null;
+                try
+                {
+                    WebResponse lResponse;
+                    try { lResponse = lRequest.GetResponse(); }
+                    catch (WebException lEx) when ((lEx.Response as HttpWebResponse)?.StatusCode == HttpStatusCode.NotModified) { lResponse = lEx.Response; }
+                    using (lResponse)
+                    {
+                        var lBuffer = new IO.MemoryStream();
+                        using (var lStream = lResponse.GetResponseStream()) lStream.CopyTo(lBuffer);
+                        lBuffer.Position = 0;
+                        lBody = lBuffer;
+                        ResponseHeaders = lResponse.Headers;
+                    }
+                }
+                catch (Exception lEx) { lError = lEx; }
+                lDispatcher.BeginInvoke(new Action(() => OpenReadCompleted?.Invoke(this, new OpenReadCompletedEventArgs(lBody, lError))));
+            });
+        }
+    }
+}
+
 namespace System.Runtime.InteropServices.Automation
 {
     /// <summary>COM automation: not available on this host (as in the browser or on a Mac).</summary>

@@ -32,6 +32,8 @@ namespace System.Windows.Hosting
         public bool InstallSucceeds { get; set; } = true;
         /// <summary>Where a SaveFileDialog stores its file.</summary>
         public string DownloadFolder { get; set; } = Path.Combine(Path.GetTempPath(), "BoxOffice.Downloads");
+        /// <summary>The application package (XAP) that the site of Source serves under /ClientBin/ (null: none served).</summary>
+        public string XapFile { get; set; }
         /// <summary>How long the host waits for work queued from other threads before it calls the program idle.</summary>
         public TimeSpan SettleTime { get; set; } = TimeSpan.FromMilliseconds(100);
     }
@@ -74,6 +76,7 @@ namespace System.Windows.Hosting
             Application.Current = null;
             FocusManager.SetFocus(null);
             lHost.Dispatcher = Deployment.Current.Dispatcher;
+            XapSite.Serve(pSettings);
             SynchronizationContext.SetSynchronizationContext(new DispatcherSynchronizationContext(lHost.Dispatcher));
             Dispatcher.UnhandledSink = lHost.OnUnhandled;
             Dispatcher.Run(() => lHost.Application = pCreateApplication());
@@ -407,6 +410,64 @@ namespace System.Windows.Hosting
         {
             var lText = pText.Replace("\r", "").Replace("\n", "\\n");
             return lText.Length > 160 ? lText.Substring(0, 157) + "..." : lText;
+        }
+    }
+
+    /// <summary>
+    /// The web site the application came from (Host.Source): it serves the XAP under /ClientBin/ with its ETag
+    /// (304 when the client already has it), so the program's update check finds it; and the out-of-browser
+    /// install folder of the plug-in, where an installed application's XAP lives.
+    /// </summary>
+    internal static class XapSite
+    {
+        private static System.Net.HttpListener _listener;
+        private static string _prefix;
+        private static string _xapFile;
+
+        internal static void Serve(HostSettings pSettings)
+        {
+            if (pSettings.OutOfBrowser)
+            {
+                Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData),
+                    "microsoft", "silverlight", "OutOfBrowser", "1." + pSettings.Source.DnsSafeHost));
+            }
+            _xapFile = pSettings.XapFile;
+            if (_xapFile == null || !pSettings.Source.IsLoopback) return;
+            var lPrefix = new Uri(pSettings.Source, "/ClientBin/").GetLeftPart(UriPartial.Path);
+            if (_listener != null && _prefix == lPrefix) return;
+            _listener?.Close();
+            _listener = new System.Net.HttpListener();
+            _listener.Prefixes.Add(lPrefix);
+            _prefix = lPrefix;
+            _listener.Start();
+            _listener.BeginGetContext(OnRequest, _listener);
+        }
+
+        private static void OnRequest(IAsyncResult pResult)
+        {
+            var lListener = (System.Net.HttpListener)pResult.AsyncState;
+            System.Net.HttpListenerContext lContext;
+            try { lContext = lListener.EndGetContext(pResult); }
+            catch (Exception) { return; }
+            lListener.BeginGetContext(OnRequest, lListener);
+            using (var lResponse = lContext.Response)
+            {
+                if (_xapFile == null || !File.Exists(_xapFile) || !lContext.Request.Url.AbsolutePath.EndsWith(".xap", StringComparison.OrdinalIgnoreCase))
+                {
+                    lResponse.StatusCode = 404;
+                    return;
+                }
+                var lBytes = File.ReadAllBytes(_xapFile);
+                var lETag = "\"" + Convert.ToHexString(System.Security.Cryptography.SHA256.HashData(lBytes)) + "\"";
+                lResponse.Headers["ETag"] = lETag;
+                if (lContext.Request.Headers["If-None-Match"] == lETag)
+                {
+                    lResponse.StatusCode = 304;
+                    return;
+                }
+                lResponse.ContentType = "application/x-silverlight-app";
+                lResponse.OutputStream.Write(lBytes, 0, lBytes.Length);
+            }
         }
     }
 }

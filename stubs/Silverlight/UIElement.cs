@@ -85,7 +85,7 @@ namespace System.Windows
             pChild.LogicalParent = this;
             _children.Add(pChild);
             pChild.OnParentChanged();
-            if (_isLive) pChild.SetLive(true);
+            if (_isLive && ChildrenAreLive) pChild.SetLive(true);
         }
 
         protected internal void RemoveLogicalChild(UIElement pChild)
@@ -101,12 +101,21 @@ namespace System.Windows
 
         internal bool IsLive => _isLive;
 
+        /// <summary>False while the children are out of the visual tree (the content of a tab that is not selected).</summary>
+        protected internal virtual bool ChildrenAreLive => true;
+
+        /// <summary>Brings the children into (or out of) the live tree after ChildrenAreLive changed.</summary>
+        protected internal void RefreshChildrenLive()
+        {
+            foreach (var lChild in LogicalChildren.ToList()) lChild.SetLive(_isLive && ChildrenAreLive);
+        }
+
         /// <summary>Joins (or leaves) the tree of the root visual or of an open window: Loaded/Unloaded follow.</summary>
         internal void SetLive(bool pLive)
         {
             if (_isLive == pLive) return;
             _isLive = pLive;
-            foreach (var lChild in LogicalChildren.ToList()) lChild.SetLive(pLive);
+            foreach (var lChild in LogicalChildren.ToList()) lChild.SetLive(pLive && ChildrenAreLive);
             if (this is FrameworkElement lFe)
             {
                 if (pLive) Deployment.Current.Dispatcher.BeginInvoke(new Action(() => { if (_isLive) lFe.RaiseLoaded(); }));

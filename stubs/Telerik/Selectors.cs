@@ -77,6 +77,10 @@ namespace Telerik.Windows.Controls
         protected override string HostText => Header?.ToString();
         protected override string HostState => IsSelected ? "geselecteerd" : null;
         protected override bool HostShowsChildren => IsSelected;
+        protected override bool ChildrenAreLive => IsSelected;
+
+        /// <summary>Only the selected tab's content is in the visual tree (and gets Loaded).</summary>
+        internal void RefreshContentLive() => RefreshChildrenLive();
 
         protected override void HostClick()
         {
@@ -91,6 +95,7 @@ namespace Telerik.Windows.Controls
 
         protected override void OnSelectionChanged(SilverlightSelectionChangedEventArgs e)
         {
+            foreach (var lTab in e.RemovedItems.Cast<object>().Concat(e.AddedItems.Cast<object>()).OfType<RadTabItem>()) lTab.RefreshContentLive();
             base.OnSelectionChanged(e);
             SelectionChanged?.Invoke(this, new RadSelectionChangedEventArgs(e.RemovedItems, e.AddedItems) { Source = this });
         }

@@ -94,7 +94,7 @@ namespace BoxOffice.SL.Views
         private void ShowLogin()
         {
             _headerPanel.Visibility = Visibility.Collapsed;
-            _contentBorder.Visibility = Visibility.Collapsed;
+            _workArea.Visibility = Visibility.Collapsed;
             _loginPanel.Visibility = Visibility.Visible;
             _accountPanel.Visibility = Visibility.Collapsed;
 
@@ -181,7 +181,7 @@ namespace BoxOffice.SL.Views
         {
             _loginPanel.Visibility = Visibility.Collapsed;
             _headerPanel.Visibility = Visibility.Visible;
-            _contentBorder.Visibility = Visibility.Visible;
+            _workArea.Visibility = Visibility.Visible;
             _lblAccount.Text = string.Format("{0} - {1}", Account.Name, BoxOfficeManager.CurrentSelectedBoxOffice.Name);
             SetLastOrderLabel();
 
