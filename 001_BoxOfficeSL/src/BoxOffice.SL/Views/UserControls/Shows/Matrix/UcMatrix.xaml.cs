@@ -35,7 +35,13 @@ namespace BoxOffice.SL.Views {
         public DateTime SelectedDay
         {
             get { return _selectedDay; }
-            set { _selectedDay = value; }
+            set
+            {
+                // Another day: its shows come into the matrix
+                var lOtherDay = _selectedDay != DateTime.MinValue && _selectedDay != value;
+                _selectedDay = value;
+                if (lOtherDay) ReloadAndCallBind();
+            }
         }
         
         private void ReloadAndCallBind()
