@@ -23,11 +23,20 @@ namespace Telerik.Windows.Controls
 
         public bool IsDropDownOpen { get => (bool)GetValue(IsDropDownOpenProperty); set => SetValue(IsDropDownOpenProperty, value); }
 
-        /// <summary>The text shown: the display text of the selected item; setting it selects the item showing that text.</summary>
-        public string Text
+        public static readonly DependencyProperty TextProperty = DependencyProperty.Register("Text", typeof(string), typeof(RadComboBox),
+            new PropertyMetadata(string.Empty, (d, e) => ((RadComboBox)d).OnTextChanged((string)e.NewValue)));
+
+        private bool _syncingText;
+
+        /// <summary>The text shown: the display text of the selected item; setting it selects the item showing that text
+        /// (an empty text clears the selection).</summary>
+        public string Text { get => (string)GetValue(TextProperty) ?? string.Empty; set => SetValue(TextProperty, value ?? string.Empty); }
+
+        private void OnTextChanged(string text)
         {
-            get => SelectedItem == null ? string.Empty : TextOf(SelectedItem);
-            set => SelectedIndex = Items.ToList().FindIndex(item => string.Equals(TextOf(item), value, StringComparison.CurrentCultureIgnoreCase));
+            if (_syncingText) return;
+            var index = Items.ToList().FindIndex(item => string.Equals(TextOf(item), text, StringComparison.CurrentCultureIgnoreCase));
+            if (index >= 0 || string.IsNullOrEmpty(text)) SelectedIndex = index;
         }
 
         public new event SelectionChangedEventHandler SelectionChanged;
@@ -48,6 +57,9 @@ namespace Telerik.Windows.Controls
         protected override void OnSelectionChanged(SilverlightSelectionChangedEventArgs e)
         {
             base.OnSelectionChanged(e);
+            _syncingText = true;
+            Text = SelectedItem == null ? string.Empty : TextOf(SelectedItem);
+            _syncingText = false;
             SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(e.RemovedItems, e.AddedItems) { Source = this });
         }
 
