@@ -30,7 +30,7 @@ namespace BoxOffice.Tests
             var lSession = new ProgramSession { Server = ServerHost.Start() };
             lSession.Host = PluginHost.Start(new HostSettings
             {
-                Source = new Uri(Source),
+                Source = new Uri(Environment.GetEnvironmentVariable("BOXOFFICE_SOURCE") ?? Source),
                 XapFile = typeof(BoxOffice.SL.App).Assembly.Location
             }, () => new BoxOffice.SL.App());
             lSession.Screen = lSession.Host.TakeLog() + lSession.Host.Describe();
