@@ -8,6 +8,8 @@ using System.Reflection;
 using System.Text.Json;
 using System.Windows;
 using System.Windows.Hosting;
+using NormeVan.SLPrinting;
+using Telerik.Windows.Controls;
 
 namespace BoxOffice.Host
 {
@@ -31,6 +33,17 @@ namespace BoxOffice.Host
             // The user's Documents folder, as every Mac has: the program keeps its settings (Init.Ini) there.
             Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "Documents"));
             BoxOffice.Server.ServerHost.Start();
+            // The printers of this machine: a PDF printed from the program goes to its default printer; the network
+            // ticket printer listens on this machine.
+            RadPdfViewer.PrintHandler = (pDocument, pPrintSettings) => PrinterService.PrintPdf(pDocument);
+            try
+            {
+                Console.WriteLine("Netwerkprinter op " + NetworkPrinter.Start(lSettings.Source.Host).Address);
+            }
+            catch (System.Net.Sockets.SocketException lEx)
+            {
+                Console.WriteLine("! Geen netwerkprinter: " + lEx.Message);
+            }
             var lHost = PluginHost.Start(lSettings, () => CreateApplication(lAssembly, lType));
             Console.Write(lHost.TakeLog());
             Console.Write(lHost.Describe());

@@ -2,7 +2,8 @@
 // ticket printers). The printers of this machine are named by the setting BOXOFFICE_PRINTERS
 // ("Name=Driver;Name=Driver", default below); each job is written as a file into the folder named by
 // BOXOFFICE_PRINT_OUTPUT (default: <temp>/boxoffice-print). An IP printer job is sent over TCP to the given
-// address, where a NetworkPrinter listener (this machine) writes it into the same folder.
+// address, where a NetworkPrinter listener (this machine) writes it into the same folder. A PDF document printed from
+// the program (RadPdfViewer.Print, which the host hands to PrintPdf) goes to the default printer: the first one named.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -31,7 +32,7 @@ namespace NormeVan.SLPrinting
 
     public class PrinterService
     {
-        private const string DefaultPrinters = "BOCA Ticketprinter=Boca Systems 46 300 DPI;Bonprinter=EPSON TM-T88V Receipt";
+        private const string DefaultPrinters = "Kantoorprinter=HP LaserJet Pro M404;BOCA Ticketprinter=Boca Systems 46 300 DPI;Bonprinter=EPSON TM-T88V Receipt";
 
         public List<PrinterInformation> Printers { get; private set; } = new List<PrinterInformation>();
 
@@ -79,7 +80,16 @@ namespace NormeVan.SLPrinting
             }
             using (var lClient = new TcpClient())
             {
-                if (!lClient.ConnectAsync(pIpAddress, lPort).Wait(TimeSpan.FromSeconds(5)))
+                bool lConnected;
+                try
+                {
+                    lConnected = lClient.ConnectAsync(pIpAddress, lPort).Wait(TimeSpan.FromSeconds(5));
+                }
+                catch (AggregateException)
+                {
+                    lConnected = false;
+                }
+                if (!lConnected)
                 {
                     throw new IOException($"Printer {pIpAddress}:{pPort} is niet bereikbaar.");
                 }
@@ -87,6 +97,14 @@ namespace NormeVan.SLPrinting
                 lClient.GetStream().Write(lBytes, 0, lBytes.Length);
             }
             pPagesPrinted = CountTickets(pData);
+        }
+
+        /// <summary>Prints a PDF document on the default printer of this machine.</summary>
+        public static void PrintPdf(byte[] pDocument)
+        {
+            var lService = new PrinterService();
+            lService.LoadPrinters();
+            WriteJob(lService.Printers.First(), 0, Encoding.Latin1.GetString(pDocument), ".pdf");
         }
 
         private static int CountTickets(string pData) => Regex.Matches(pData ?? string.Empty, "<p>", RegexOptions.IgnoreCase).Count;
@@ -99,11 +117,11 @@ namespace NormeVan.SLPrinting
                    ?? throw new InvalidOperationException($"Printer '{pPrinterName}' is niet gevonden.");
         }
 
-        internal static string WriteJob(PrinterInformation pPrinter, int pOrderId, string pData)
+        internal static string WriteJob(PrinterInformation pPrinter, int pOrderId, string pData, string pExtension = ".txt")
         {
             Directory.CreateDirectory(OutputFolder);
             string lFile = Path.Combine(OutputFolder,
-                $"{DateTime.Now:yyyyMMdd-HHmmss-fff}-{Sanitize(pPrinter.PrinterName)}-order{pOrderId}-{Guid.NewGuid():N}.txt".Replace("-order0-", "-"));
+                $"{DateTime.Now:yyyyMMdd-HHmmss-fff}-{Sanitize(pPrinter.PrinterName)}-order{pOrderId}-{Guid.NewGuid():N}{pExtension}".Replace("-order0-", "-"));
             File.WriteAllText(lFile, pData ?? string.Empty, Encoding.Latin1);
             return lFile;
         }

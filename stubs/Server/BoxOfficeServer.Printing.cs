@@ -1,11 +1,13 @@
 // Stand-in for the BoxOffice server: the print data it returns. Tickets as Boca FGL lines (one ticket per <p>),
-// receipts as plain text lines, e-tickets and invoices as simple PDF documents (one page per ticket / order).
+// receipts as plain text lines (also again, GetHorecaHardcopy), e-tickets and invoices as simple PDF documents (one page per ticket / order).
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
 using BoxOffice.Model;
+using DallaNex.BL.Enums;
+using NormeVan;
 using NormeVan.Model;
 
 namespace BoxOffice.Server
@@ -63,6 +65,20 @@ namespace BoxOffice.Server
             lLines.Add(string.Empty);
             lLines.Add("Bedankt en tot ziens!");
             return string.Join("\r\n", lLines) + "\r\n";
+        }
+
+        /// <summary>De bon van een afgerekende transactie nog eens: haar verkochte producten (of de meegegeven regels)</summary>
+        public PrintHorecaTicketServerResult GetHorecaHardcopy(int pOrderId, List<OrderDetail> pIncludedOrderDetails)
+        {
+            StoredOrder lOrder = FindOrder(pOrderId);
+            List<StoredLine> lLines = lOrder == null ? new List<StoredLine>()
+                : lOrder.Lines.Where(x => x.Detail.IsShopProduct && x.Detail.OrderStatus == TransactieStatus.Verkocht
+                    && (pIncludedOrderDetails == null || pIncludedOrderDetails.Any(y => y.OrderItemId == x.Detail.OrderItemId))).ToList();
+            if (lLines.Count == 0)
+            {
+                return Refuse(new PrintHorecaTicketServerResult(), NotificationType.Warning, "Geen bon van deze transactie.");
+            }
+            return Done(new PrintHorecaTicketServerResult { ClientPrintLine = Receipt(lOrder, lLines, lOrder.Payments) });
         }
 
         private static string ReceiptLine(string pText, decimal pAmount)

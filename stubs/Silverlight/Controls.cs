@@ -532,7 +532,8 @@ namespace System.Windows.Controls
 
         public bool? ShowDialog()
         {
-            var lName = DefaultFileName ?? "document" + (string.IsNullOrEmpty(DefaultExt) ? "" : "." + DefaultExt.TrimStart('.'));
+            var lName = DefaultFileName ?? "document";
+            if (!IO.Path.HasExtension(lName) && !string.IsNullOrEmpty(DefaultExt)) lName += "." + DefaultExt.TrimStart('.');
             _path = Hosting.PluginHost.Current?.ChooseFile(true, lName, Filter);
             return _path != null;
         }

@@ -27,6 +27,7 @@ namespace BoxOffice.Tests
             Environment.SetEnvironmentVariable("HOME", lHome);
             Environment.SetEnvironmentVariable(ServerHost.OutboxSetting, Path.Combine(lHome, "outbox"));
             Environment.SetEnvironmentVariable("BOXOFFICE_PRINT_OUTPUT", Path.Combine(lHome, "print"));
+            Telerik.Windows.Controls.RadPdfViewer.PrintHandler = (pDocument, pSettings) => NormeVan.SLPrinting.PrinterService.PrintPdf(pDocument);
             var lSession = new ProgramSession { Server = ServerHost.Start() };
             lSession.Host = PluginHost.Start(new HostSettings
             {
