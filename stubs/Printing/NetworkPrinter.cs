@@ -5,7 +5,6 @@ using System;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
-using System.Text;
 using System.Threading.Tasks;
 
 namespace NormeVan.SLPrinting
@@ -53,8 +52,7 @@ namespace NormeVan.SLPrinting
                 using (var lBuffer = new MemoryStream())
                 {
                     await lClient.GetStream().CopyToAsync(lBuffer);
-                    PrinterService.WriteJob(new PrinterInformation { PrinterName = $"IP-{Port}" }, 0,
-                        Encoding.Latin1.GetString(lBuffer.ToArray()));
+                    PrinterService.WriteJob(new PrinterInformation { PrinterName = $"IP-{Port}" }, 0, lBuffer.ToArray());
                 }
             }
         }

@@ -62,13 +62,13 @@ namespace NormeVan.SLPrinting
         public static void SendStringToPrinterInBatches(string pPrinterName, string pData, int pOrderId, out int pPagesPrinted)
         {
             pPagesPrinted = CountTickets(pData);
-            WriteJob(FindPrinter(pPrinterName), pOrderId, pData);
+            WriteJob(FindPrinter(pPrinterName), pOrderId, Encoding.UTF8.GetBytes(pData ?? string.Empty));
         }
 
         /// <summary>Prints the whole string as one job (receipt printers).</summary>
         public static void SendStringToPrinterInOne(string pPrinterName, string pData, int pOrderId)
         {
-            WriteJob(FindPrinter(pPrinterName), pOrderId, pData);
+            WriteJob(FindPrinter(pPrinterName), pOrderId, Encoding.UTF8.GetBytes(pData ?? string.Empty));
         }
 
         /// <summary>Sends Boca tickets to a network ticket printer at pIpAddress:pPort.</summary>
@@ -93,7 +93,7 @@ namespace NormeVan.SLPrinting
                 {
                     throw new IOException($"Printer {pIpAddress}:{pPort} is niet bereikbaar.");
                 }
-                byte[] lBytes = Encoding.Latin1.GetBytes(pData);
+                byte[] lBytes = Encoding.UTF8.GetBytes(pData);
                 lClient.GetStream().Write(lBytes, 0, lBytes.Length);
             }
             pPagesPrinted = CountTickets(pData);
@@ -104,7 +104,7 @@ namespace NormeVan.SLPrinting
         {
             var lService = new PrinterService();
             lService.LoadPrinters();
-            WriteJob(lService.Printers.First(), 0, Encoding.Latin1.GetString(pDocument), ".pdf");
+            WriteJob(lService.Printers.First(), 0, pDocument, ".pdf");
         }
 
         private static int CountTickets(string pData) => Regex.Matches(pData ?? string.Empty, "<p>", RegexOptions.IgnoreCase).Count;
@@ -117,12 +117,12 @@ namespace NormeVan.SLPrinting
                    ?? throw new InvalidOperationException($"Printer '{pPrinterName}' is niet gevonden.");
         }
 
-        internal static string WriteJob(PrinterInformation pPrinter, int pOrderId, string pData, string pExtension = ".txt")
+        internal static string WriteJob(PrinterInformation pPrinter, int pOrderId, byte[] pData, string pExtension = ".txt")
         {
             Directory.CreateDirectory(OutputFolder);
             string lFile = Path.Combine(OutputFolder,
                 $"{DateTime.Now:yyyyMMdd-HHmmss-fff}-{Sanitize(pPrinter.PrinterName)}-order{pOrderId}-{Guid.NewGuid():N}{pExtension}".Replace("-order0-", "-"));
-            File.WriteAllText(lFile, pData ?? string.Empty, Encoding.Latin1);
+            File.WriteAllBytes(lFile, pData);
             return lFile;
         }
 

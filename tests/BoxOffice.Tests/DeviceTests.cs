@@ -58,9 +58,25 @@ namespace BoxOffice.Tests
             Assert.Contains("RadPdfViewer #pdfViewer \"PDF, 1 pagina('s)\"", lProgram.Screen);
             lProgram.Do("click OKButton");
 
-            string lJob = Assert.Single(Directory.GetFiles(PrintFolder, "*Kantoorprinter*.pdf"));
-            Assert.StartsWith("%PDF", File.ReadAllText(lJob));
+            string lJob = File.ReadAllText(Assert.Single(Directory.GetFiles(PrintFolder, "*Kantoorprinter*.pdf")));
+            Assert.StartsWith("%PDF", lJob);
+            Assert.Contains("(E-ticket) Tj", lJob);
             Assert.DoesNotContain("pdfViewer", lProgram.Screen);
+        }
+
+        [Fact]
+        public void AnInvoiceOnAccountIsShownAndPrinted()
+        {
+            var lProgram = ProgramSession.Start();
+            lProgram.LogIn();
+            lProgram.Do("type tbSearch Jansen", "key tbSearch Enter", "wait", "click _dgFoundVisitors[0].Selecteer", "wait");
+
+            SellOneTicket(lProgram, "select cmbPaymentTypes 3");
+            lProgram.Do("click OKButton");
+
+            string lJob = File.ReadAllText(Assert.Single(Directory.GetFiles(PrintFolder, "*.pdf")));
+            Assert.Contains("(Factuur 1  -  ", lJob);
+            Assert.Contains("(Marieke Jansen) Tj", lJob);
         }
 
         [Fact]
