@@ -66,7 +66,7 @@ namespace BoxOffice.Server
             {
                 return Refuse(new GetShowFileMemoServerResult(), NotificationType.Warning, "Geen memobestand bij deze voorstelling.");
             }
-            return Done(new GetShowFileMemoServerResult { MemoFile = System.Text.Encoding.UTF8.GetBytes(lShow.MemoFile), MemoExtension = "txt" });
+            return Done(new GetShowFileMemoServerResult { MemoFile = System.Text.Encoding.UTF8.GetBytes(lShow.MemoFile), MemoExtension = ".txt" });
         }
 
         public GetPackagesServerResult GetPackages()
