@@ -163,7 +163,7 @@ namespace BoxOffice.Server
                     VAT = pVat,
                     IsProduct = pIsProduct,
                     IsShopProduct = pIsShopProduct,
-                    PriceIsEditable = pIsProduct,
+                    PriceIsEditable = pIsProduct && !pIsShopProduct,
                     OrderStatus = TransactieStatus.Gekozen,
                     OrderDateTime = pOrder.Created,
                     ExtraInfo = pOrderItem == null ? null : pOrderItem.ExtraInfo,

@@ -51,12 +51,10 @@ namespace BoxOffice.Tests
         }
 
         [Fact]
-        public void AddedAndRemovedLinesKeepTheOrderItsTotalsAndTheShowCapacityInStepWithTheServer()
+        public void AddedLinesKeepTheOrderItsTotalsAndTheShowCapacityInStepWithTheServer()
         {
             var lCommitted = new List<Tuple<NotificationType, int>>();
-            int lDiscards = 0;
             _manager.AfterCommitOrderItem += (pNotification, pOrderId, pHasSeats, pItem) => lCommitted.Add(Tuple.Create(pNotification, pOrderId));
-            _manager.OnAfterDiscardOperationIsCompleted += () => lDiscards++;
 
             AddTickets(101, "Normaal", 2);
             AddTickets(101, "Kind t/m 12", 1);
@@ -65,14 +63,7 @@ namespace BoxOffice.Tests
             Assert.Equal(3, _manager.Order.OrderTotalCount);
             Assert.Equal(11.50m + 11.50m + 7.50m, _manager.Order.OrderTotalSum);
             Assert.All(lCommitted, x => Assert.Equal(Tuple.Create(NotificationType.Information, _manager.Order.Id), x));
-
-            _manager.RemoveOrderItemFromOrder(_manager.Order.OrderDetails.First(x => x.TicketTypeName == "Normaal"));
-            _context.RunAll();
-
-            Assert.Equal(1, lDiscards);
-            Assert.Equal(2, _manager.Order.OrderTotalCount);
-            Assert.Equal(11.50m + 7.50m, _manager.Order.OrderTotalSum);
-            Assert.Equal(2, _manager.CurrentSelectedShow.CapacitiesAvailable.Single(x => x.RankId == 1 && x.CapacityGroupId == 1).Locked);
+            Assert.Equal(3, _manager.CurrentSelectedShow.CapacitiesAvailable.Single(x => x.RankId == 1 && x.CapacityGroupId == 1).Locked);
             Assert.Null(_manager.AddOrderItem(_manager.MaxOrder(), null));
             Assert.Contains(_notifications, x => x.Contains("maximaal"));
         }
@@ -94,7 +85,7 @@ namespace BoxOffice.Tests
         }
 
         [Fact]
-        public void ACommittedOrderComesBackSoldAndPaidAndIsBookedBackInFull()
+        public void ACommittedOrderComesBackSoldAndPaid()
         {
             AddTickets(102, "65+ / CJP", 2);
             Order lOrder = _manager.Order;
@@ -114,14 +105,6 @@ namespace BoxOffice.Tests
             Assert.Equal(TransactieStatus.Verkocht, lLoaded.Status);
             Assert.True(lLoaded.IsPayed);
             Assert.Equal(2, lLoaded.OrderDetails.Count);
-
-            _manager.CurrentSelectedPaymentType = new PaymentTypes { Id = (int)Betaalwijzen.Contant };
-            var lBookback = _manager.BookBackOrder();
-            _context.RunAll();
-
-            Assert.True(lBookback.Result.IsOrderFullyDeleted);
-            Assert.Equal(TransactieStatus.Returned, _manager.Order.Status);
-            Assert.All(_manager.Order.OrderDetails, x => Assert.Equal(lBookback.Result.BookbackedOrderId, x.BookedBackIn));
         }
 
         [Fact]

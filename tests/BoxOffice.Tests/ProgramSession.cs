@@ -20,10 +20,12 @@ namespace BoxOffice.Tests
         /// <summary>The screen after the last command.</summary>
         public string Screen { get; private set; }
 
-        public static ProgramSession Start()
+        /// <summary>pSettings: lines of the machine's settings file (Init.Ini) as they are before the start.</summary>
+        public static ProgramSession Start(string pSettings = null)
         {
             var lHome = Path.Combine(Path.GetTempPath(), "boxoffice-tests", Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Path.Combine(lHome, "Documents"));
+            if (pSettings != null) File.WriteAllText(Path.Combine(Directory.CreateDirectory(Path.Combine(lHome, "Documents", "ActiveTickets", "Config")).FullName, "Init.Ini"), pSettings);
             Environment.SetEnvironmentVariable("HOME", lHome);
             Environment.SetEnvironmentVariable(ServerHost.OutboxSetting, Path.Combine(lHome, "outbox"));
             Environment.SetEnvironmentVariable("BOXOFFICE_PRINT_OUTPUT", Path.Combine(lHome, "print"));
@@ -47,10 +49,10 @@ namespace BoxOffice.Tests
 
         /// <summary>Logs in with the organisation of the seed and the cashier, as at the start; the printer settings window
         /// that a first start opens is cancelled.</summary>
-        public string LogIn(string pUser = "kassa", string pPassword = "kassa123", string pMember = "lantaarn", string pMemberPassword = "lantaarn")
+        public string LogIn(string pUser = "kassa", string pPassword = "kassa123", string pMember = "lantaarn", string pMemberPassword = "lantaarn", int pBoxOffice = 0)
         {
             Do("type _tbMemberName " + pMember, "type _pbMemberPassword " + pMemberPassword, "click _btnLoginMember", "wait",
-               "type _tbUserName " + pUser, "type _pbPassword " + pPassword, "click _btnLogin", "wait");
+               "select _cmbBoxOffices " + pBoxOffice, "type _tbUserName " + pUser, "type _pbPassword " + pPassword, "click _btnLogin", "wait");
             if (Host.Windows.Any(w => w.Title == "Selecteer printer")) Do("click CancelButton");
             return Screen;
         }

@@ -152,9 +152,9 @@ namespace NormeVan
             {
                 return;
             }
-            if (Singletons.AccountInstance == null || !Singletons.AccountInstance.IsInRole(Rollen.ChangePriceOfTicket))
+            // de prijs van een regel met een open prijs mag altijd, andere alleen met het recht om prijzen te wijzigen
+            if (!lOrderDetail.PriceIsEditable && (Singletons.AccountInstance == null || !Singletons.AccountInstance.IsInRole(Rollen.ChangePriceOfTicket)))
             {
-                ShowSimpleMessage("U heeft geen rechten om de prijs te wijzigen.", true);
                 return;
             }
             var lEdit = new ucEditOrderItemPrice { CurrentOrderDetail = lOrderDetail, OnComplete = pOnComplete, IsGrouped = pIsGrouped };

@@ -577,62 +577,6 @@ namespace NormeVan
         }
 
         /// <summary>
-        /// Haalt een regel uit de open transactie (de server geeft de plaats vrij)
-        /// </summary>
-        public void RemoveOrderItemFromOrder(OrderDetail pOrderDetail)
-        {
-            if (pOrderDetail == null)
-                return;
-            int lShowId = CurrentSelectedShow == null ? pOrderDetail.ShowId : CurrentSelectedShow.Id;
-            BoxOfficeService.DiscardOrderItem(new List<OrderDetail> { pOrderDetail }, lShowId).ExecuteServerFunction(true).Subscribe(pResult =>
-            {
-                if (pResult.HasError)
-                    return;
-                if (Order != null && Order.Id == pOrderDetail.OrderId)
-                {
-                    if (pResult.OrderDetails == null || pResult.OrderDetails.Count == 0)
-                    {
-                        Order = null;
-                    }
-                    else
-                    {
-                        Order.OrderDetails = pResult.OrderDetails;
-                        RaiseOrderChanged();
-                    }
-                }
-                if (pResult.CapacitiesAvailable != null && CurrentSelectedShow != null && CurrentSelectedShow.Id == lShowId)
-                    CurrentSelectedShow.CapacitiesAvailable = pResult.CapacitiesAvailable;
-                DiscardCompleted();
-            });
-        }
-
-        /// <summary>
-        /// Boekt de hele open transactie terug, uitbetaald met de gekozen betaalwijze op de gekozen terugboekkassa
-        /// </summary>
-        public Task<OrderBookbackServerResult> BookBackOrder()
-        {
-            if (Order == null || Order.OrderDetails == null)
-                return Task.FromResult<OrderBookbackServerResult>(null);
-            TaskCompletionSource<OrderBookbackServerResult> lCompletion = new TaskCompletionSource<OrderBookbackServerResult>();
-            Order lOrder = Order;
-            List<OrderDetail> lOrderDetails = lOrder.OrderDetails.Where(x => x.BookedBackIn == 0).ToList();
-            int lPaymentTypeId = CurrentSelectedPaymentType == null ? 0 : CurrentSelectedPaymentType.Id;
-            BoxOfficeClient lBoxOffice = CurrentSelectedBookbackBoxOffice ?? CurrentSelectedBoxOffice;
-
-            BoxOfficeService.BookbackOrder(BoxOfficeMode.OrderBackOut, lOrder.Id, lPaymentTypeId, lOrderDetails, lBoxOffice == null ? 0 : lBoxOffice.Id)
-                .ExecuteServerFunction(true).Subscribe(pResult =>
-                {
-                    if (!pResult.HasError && pResult.OrderDetails != null && Order == lOrder)
-                    {
-                        lOrder.OrderDetails = pResult.OrderDetails;
-                        RaiseOrderChanged();
-                    }
-                    lCompletion.SetResult(pResult);
-                }, pException => lCompletion.SetException(pException));
-            return lCompletion.Task;
-        }
-
-        /// <summary>
         /// Vergeet de open transactie in de kassa
         /// </summary>
         public void ClearOrder()

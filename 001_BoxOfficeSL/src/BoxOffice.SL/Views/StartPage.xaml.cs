@@ -41,10 +41,10 @@ namespace BoxOffice.SL.Views
         {
             if (BoxOfficeManager.Order == null || BoxOfficeManager.Order.OrderDetails == null || BoxOfficeManager.Order.OrderDetails.Count == 0) { return; }
 
-            bool needAddressHardCopy = Convert.ToBoolean(cbPrintAddress.IsChecked) && cbPrintAddress.Visibility == Visibility.Visible;
-            bool isTestTicket = Convert.ToBoolean(cbTest.IsChecked) && cbTest.Visibility == Visibility.Visible;
-            bool sendMail = Convert.ToBoolean(cbSendMail.IsChecked) && cbSendMail.Visibility == Visibility.Visible;
-            bool printTicket = Convert.ToBoolean(cbPrint.IsChecked) && cbPrint.Visibility == Visibility.Visible;
+            bool needAddressHardCopy = pNeedAddressHardCopy;
+            bool isTestTicket = pIsTestTicket;
+            bool sendMail = pSendMail;
+            bool printTicket = pPrintTicket;
 
             BoxOfficeManager.SelectedOrderDetails = (from x in BoxOfficeManager.Order.OrderDetails where x.Checked && !x.TicketTaken select x).Select(x => x).ToList();
             int visitorId = (BoxOfficeManager.CurrentSelectedVisitor == null) ? 0 : BoxOfficeManager.CurrentSelectedVisitor.Id;
@@ -119,7 +119,7 @@ namespace BoxOffice.SL.Views
 
                     PushStandardNotification(pMessage, NotificationType.Message);
 
-                    if (!Convert.ToBoolean(cbPrint.IsChecked) && pE.ClientDoc == null)
+                    if (!printTicket && pE.ClientDoc == null)
                     {
                         pMessage += " Niet geprint.";
                         PushStandardNotification(pMessage, NotificationType.Message);

@@ -16,6 +16,7 @@ namespace DallaNex.BL.Enums
         IsTeruggeboekt,
         IsTeruggeboektAndNietAfgehaald,
         None = 0,
+        New = None,
         Overview = 1,
         ProductOnly = 2,
         SeatMapSelection = 3,
@@ -42,7 +43,6 @@ namespace DallaNex.BL.Enums
         pickup,
         pickupValidate,
         SellTickets,
-        New,
         OpenOrderForFullPayment,
         ReservationPaymentDropped,
         ZitplaatsDefinitief

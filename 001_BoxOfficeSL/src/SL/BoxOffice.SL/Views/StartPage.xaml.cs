@@ -13,7 +13,6 @@ using System.Windows.Input;
 using DallaNex.BL.Enums;
 using DallaNex.SharedLogic.Services;
 using NormeVan;
-using NormeVan.DataQueries;
 using NormeVan.Views;
 using BoxOffice.Model;
 using BoxOffice.Model.Pocos;
@@ -360,6 +359,7 @@ namespace BoxOffice.SL.Views
         private void BindActionsAndEvents()
         {
             _loadingManager = new LoadingManager(this);
+            BoxOfficeManager.OrderChanged += () => { if (BoxOfficeManager.Order != null && BoxOfficeManager.Order.OrderDetails != DgOrderDetails.ItemsSource) BindOrderDetailView(); }; // de regels van een opgehaalde transactie komen later binnen
             dgTicketTypes.SelectionChanged += delegate(object sender, Telerik.Windows.Controls.SelectionChangeEventArgs e)
             {
                 if (dgTicketTypes.SelectedItem != null)

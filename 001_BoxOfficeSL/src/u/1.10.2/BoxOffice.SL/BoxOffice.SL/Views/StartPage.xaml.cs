@@ -79,6 +79,7 @@ namespace BoxOffice.SL.Views
             BoxOfficeService.DiscardOrder(orderId, GetSelectedShowId())
                 .ExecuteServerFunction().Subscribe(pE =>
                 {
+                    if (BoxOfficeManager.Order != null && BoxOfficeManager.Order.Id != orderId) return; // intussen is een andere transactie geopend
                     SLHelper.MainPage.SetLastOrderLabel(null);
                     RemoveAnyOrderInfoFromBoxOfficeManager();
                     BindOrderDetailView();
@@ -177,7 +178,7 @@ namespace BoxOffice.SL.Views
 
                         foreach (var showIdBackbooked in shows)
                         {
-                            if (showIdBackbooked != BoxOfficeManager.CurrentSelectedShow.Id)
+                            if (showIdBackbooked != BoxOfficeManager.CurrentSelectedShow?.Id)
                             {
                                 var presentation =
                                     SLHelper.MainPage.Shows.FirstOrDefault(
