@@ -1,5 +1,6 @@
 // Stand-in for the BoxOffice server: visitors and their passes, the postcode lookup and promo codes.
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using BoxOffice.Model;
 using DallaNex.BL.Enums;
@@ -77,6 +78,78 @@ namespace BoxOffice.Server
             }
             lPass.Pass = Copy(pPass);
             return Done(new UpdatePassServerResult(), NotificationType.Information, "Pas opgeslagen.");
+        }
+
+        /// <summary>Tijdelijke pas (PDF) bij een geldige pas, tot de echte pas er is</summary>
+        public byte[] GetTemporaryPass(int pPasId)
+        {
+            SeedPass lPass = ValidPass(pPasId);
+            List<string> lPage = PassLines(lPass, "Tijdelijke pas");
+            lPage.Add(string.Format("Afgegeven op {0:dd-MM-yyyy}", DateTime.Today));
+            return Pdf(new List<List<string>> { lPage });
+        }
+
+        /// <summary>Document van een pas (PDF) naar sjabloon: de pas zelf, de pas voor de e-mail of het machtigingsformulier</summary>
+        public byte[] GetPassTemplate(int pPasId, PassTemplates pPassTemplates)
+        {
+            SeedPass lPass = ValidPass(pPasId);
+            Visitor lVisitor = _seed.Visitors.First(x => x.Id == lPass.VisitorId);
+            List<string> lPage;
+            switch (pPassTemplates)
+            {
+                case PassTemplates.AuthorizationFormTemplate:
+                    lPage = PassLines(lPass, "Machtigingsformulier");
+                    lPage.AddRange(new[]
+                    {
+                        string.Format("{0} {1}, {2} {3}", lVisitor.Street, lVisitor.Housenumber, lVisitor.Zipcode, lVisitor.City),
+                        "Rekeningnummer: " + lVisitor.BankAccount,
+                        string.Format("Hierbij machtig ik {0} om de kosten van de {1} van mijn rekening af te schrijven.", _seed.Member.Name, lPass.Pass.Title),
+                        string.Empty,
+                        "Datum en handtekening:"
+                    });
+                    break;
+                case PassTemplates.EmailPassTemplate:
+                    lPage = PassLines(lPass, "Uw pas");
+                    lPage.Add("E-mail: " + lVisitor.Email);
+                    break;
+                default:
+                    lPage = PassLines(lPass, lPass.Pass.Title);
+                    break;
+            }
+            return Pdf(new List<List<string>> { lPage });
+        }
+
+        /// <summary>De pas, als die bestaat, geldig is en niet verlopen; anders een fout met de reden</summary>
+        private SeedPass ValidPass(int pPasId)
+        {
+            SeedPass lPass = _seed.Passes.FirstOrDefault(x => x.Pass.Id == pPasId);
+            if (lPass == null)
+            {
+                throw new InvalidOperationException(string.Format("Pas {0} niet gevonden.", pPasId));
+            }
+            if (lPass.Pass.PasStatus != PasStatus.Geldig)
+            {
+                throw new InvalidOperationException(string.Format("Pas {0} is niet geldig.", lPass.Pass.Barcode));
+            }
+            if (!lPass.Pass.NoExpirationDate && lPass.Pass.ValidTo < DateTime.Today)
+            {
+                throw new InvalidOperationException(string.Format("Pas {0} is verlopen op {1:dd-MM-yyyy}.", lPass.Pass.Barcode, lPass.Pass.ValidTo));
+            }
+            return lPass;
+        }
+
+        /// <summary>De kop van elk document van een pas: organisatie, soort document, houder, barcode en geldigheid</summary>
+        private List<string> PassLines(SeedPass pPass, string pKind)
+        {
+            Visitor lVisitor = _seed.Visitors.First(x => x.Id == pPass.VisitorId);
+            return new List<string>
+            {
+                _seed.Member.Name,
+                pKind,
+                string.Join(" ", new[] { lVisitor.Firstname, lVisitor.Infix, lVisitor.Lastname }.Where(x => !string.IsNullOrWhiteSpace(x))),
+                "Barcode: " + (pPass.Pass.BarcodePreChars ?? string.Empty) + pPass.Pass.Barcode,
+                pPass.Pass.NoExpirationDate ? "Geldig: onbeperkt" : string.Format("Geldig van {0:dd-MM-yyyy} tot {1:dd-MM-yyyy}", pPass.Pass.ValidFrom, pPass.Pass.ValidTo)
+            };
         }
 
         public AddressLookUpServerResult GetAddressLookup(string pPostalcode, string pHouseNumber, string pCountryId)

@@ -273,8 +273,8 @@ namespace System.Windows
         public double MinHeight { get; set; }
         public double MaxWidth { get; set; } = double.PositiveInfinity;
         public double MaxHeight { get; set; } = double.PositiveInfinity;
-        public double ActualWidth => double.IsNaN(Width) ? 0 : Width;
-        public double ActualHeight => double.IsNaN(Height) ? 0 : Height;
+        public double ActualWidth => double.IsNaN(Width) ? FilledSize(true) : Width;
+        public double ActualHeight => double.IsNaN(Height) ? FilledSize(false) : Height;
         public Thickness Margin { get => (Thickness)GetValue(MarginProperty); set => SetValue(MarginProperty, value); }
         public HorizontalAlignment HorizontalAlignment { get; set; } = HorizontalAlignment.Stretch;
         public VerticalAlignment VerticalAlignment { get; set; } = VerticalAlignment.Stretch;
@@ -309,6 +309,17 @@ namespace System.Windows
         }
 
         private static double Clean(double pValue) => double.IsNaN(pValue) ? 0 : pValue;
+
+        /// <summary>Without a size of its own: an image is as large as its bitmap; a stretched element fills a one-cell grid, less its margin.</summary>
+        private double FilledSize(bool pWidth)
+        {
+            if (this is Controls.Image lImage && lImage.Source is Media.Imaging.BitmapSource lBitmap)
+                return pWidth ? lBitmap.PixelWidth : lBitmap.PixelHeight;
+            if (LogicalParent is Controls.Grid lGrid && lGrid.RowDefinitions.Count <= 1 && lGrid.ColumnDefinitions.Count <= 1
+                && (pWidth ? HorizontalAlignment == HorizontalAlignment.Stretch : VerticalAlignment == VerticalAlignment.Stretch))
+                return Math.Max(0, pWidth ? lGrid.ActualWidth - Margin.Left - Margin.Right : lGrid.ActualHeight - Margin.Top - Margin.Bottom);
+            return 0;
+        }
 
         #region DataContext and language inheritance
         internal override object GetInheritedOrDefault(DependencyProperty dp)

@@ -65,7 +65,14 @@ namespace BoxOffice.SL.Views
             };
             tbSearch.KeyDown += (pSender, pArgs) =>
             {
-                if (pArgs.Key == Key.Enter && !string.IsNullOrWhiteSpace(tbSearch.Text))
+                if (pArgs.Key != Key.Enter || string.IsNullOrWhiteSpace(tbSearch.Text))
+                    return;
+                // een gescande pas (voorloopcode van een pas en cijfers) kiest de bezoeker van die pas
+                var lCode = tbSearch.Text.Trim();
+                if (BoxOfficeManager.PassPreCodes != null && BoxOfficeManager.PassPreCodes.Any(x => !string.IsNullOrEmpty(x.PreBarcode)
+                        && lCode.StartsWith(x.PreBarcode, StringComparison.Ordinal) && lCode.Length > x.PreBarcode.Length && lCode.Substring(x.PreBarcode.Length).All(char.IsDigit)))
+                    SLHelper.StartPage.SelectVisitorViaPass.OnNext(lCode);
+                else
                     new UCSearchVisitorsAndOpenOrders(tbSearch.Text).ShowWindow(800, 600);
             };
         }

@@ -57,6 +57,7 @@ namespace BoxOffice.SL.Views
             PassValids.Add(rNotValid);
 
             Pass = BoxOfficeManager.CurrentSelectedVisitor.Passes.FirstOrDefault(x => x.Id == PassId);
+            DataContext = this;
             if (Pass.PasStatus == DallaNex.BL.Enums.PasStatus.Approved)
                 _radCmboStatus.SelectedItem = rValid;
             else
