@@ -153,12 +153,7 @@ namespace Telerik.Windows.Controls
 
         protected override bool HostType(string text)
         {
-            // the text goes to the picker's inner text box, which keeps its own tab stop
-            var lIsTabStop = IsTabStop;
-            IsTabStop = true;
-            var lFocused = Focus();
-            IsTabStop = lIsTabStop;
-            if (!lFocused) return false;
+            if (!Focus()) return false;
             if (string.IsNullOrWhiteSpace(text)) SelectedValue = null;
             else if (DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.AllowWhiteSpaces, out var value)) SelectedValue = value;
             return true;

@@ -250,7 +250,8 @@ namespace NormeVan
         {
             foreach (var lControl in pElement.Descendents().OfType<Control>())
             {
-                if (!(lControl is TextBox || lControl is ButtonBase || lControl is Selector || lControl is PasswordBox))
+                if (!(lControl is TextBox || lControl is ButtonBase || lControl is Selector || lControl is PasswordBox
+                    || lControl is RadRangeBase || lControl is RadMaskedCurrencyInput || lControl is RadDateTimePicker))
                 {
                     lControl.IsTabStop = false;
                 }
