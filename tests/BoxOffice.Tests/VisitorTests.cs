@@ -143,5 +143,17 @@ namespace BoxOffice.Tests
                 "key tabControlMainLeft F8", "wait", "click btnToggleVisitorHistory", "wait");
             Assert.Single(lProgram.Find<RadGridView>("_dgOrderHistory").Items);
         }
+
+        [Fact]
+        public void AnOrderChosenInTheHistoryIsLoadedIntoTheSaleWithItsVisitor()
+        {
+            var lProgram = WithJansenSelected();
+            lProgram.Do("key tabControlMainLeft F4", "select dgShows 0", "wait", "select dgTicketTypes 0", "click btnAddOrderDetail", "wait", "click btnOrderItems", "wait");
+
+            lProgram.Do("key tabControlMainLeft F9", "wait", "select _dgOrderHistory 0", "wait");
+
+            Assert.Single(lProgram.Find<RadGridView>("DgOrderDetails").Items);
+            Assert.Equal("Bezoeker: Marieke Jansen", lProgram.Text("_lblSelectedVisitor"));
+        }
     }
 }
