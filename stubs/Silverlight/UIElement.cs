@@ -310,14 +310,21 @@ namespace System.Windows
 
         private static double Clean(double pValue) => double.IsNaN(pValue) ? 0 : pValue;
 
-        /// <summary>Without a size of its own: an image is as large as its bitmap; a stretched element fills a one-cell grid, less its margin.</summary>
+        /// <summary>Without a size of its own: an image is as large as its bitmap; a stretched element fills a one-cell grid
+        /// of a set size, less the margins on the way (only set sizes are read, nothing is measured).</summary>
         private double FilledSize(bool pWidth)
         {
             if (this is Controls.Image lImage && lImage.Source is Media.Imaging.BitmapSource lBitmap)
                 return pWidth ? lBitmap.PixelWidth : lBitmap.PixelHeight;
-            if (LogicalParent is Controls.Grid lGrid && lGrid.RowDefinitions.Count <= 1 && lGrid.ColumnDefinitions.Count <= 1
-                && (pWidth ? HorizontalAlignment == HorizontalAlignment.Stretch : VerticalAlignment == VerticalAlignment.Stretch))
-                return Math.Max(0, pWidth ? lGrid.ActualWidth - Margin.Left - Margin.Right : lGrid.ActualHeight - Margin.Top - Margin.Bottom);
+            double lMargins = 0;
+            for (FrameworkElement lElement = this; lElement.LogicalParent is Controls.Grid lGrid && lGrid.RowDefinitions.Count <= 1 && lGrid.ColumnDefinitions.Count <= 1
+                && (pWidth ? lElement.HorizontalAlignment == HorizontalAlignment.Stretch : lElement.VerticalAlignment == VerticalAlignment.Stretch); lElement = lGrid)
+            {
+                lMargins += pWidth ? lElement.Margin.Left + lElement.Margin.Right : lElement.Margin.Top + lElement.Margin.Bottom;
+                var lSize = pWidth ? lGrid.Width : lGrid.Height;
+                if (!double.IsNaN(lSize))
+                    return Math.Max(0, lSize - lMargins);
+            }
             return 0;
         }
 
