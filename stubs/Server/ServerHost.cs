@@ -25,6 +25,7 @@ namespace BoxOffice.Server
             BoxOfficeServer lServer = new BoxOfficeServer(Environment.GetEnvironmentVariable(SeedFileSetting), Environment.GetEnvironmentVariable(OutboxSetting));
             InProcessServices.BaseAddress = lAddress;
             InProcessServices.Register(lAddress, lServer);
+            BarcodeService.Serve(lServer);
             return lServer;
         }
     }

@@ -319,6 +319,11 @@ namespace System.Windows.Controls
         public static void SetRowSpan(FrameworkElement element, int value) => element.SetValue(RowSpanProperty, value);
         public static int GetColumnSpan(FrameworkElement element) => (int)element.GetValue(ColumnSpanProperty);
         public static void SetColumnSpan(FrameworkElement element, int value) => element.SetValue(ColumnSpanProperty, value);
+
+        /// <summary>Without a size of its own a grid spans its children (their margins and sizes).</summary>
+        internal override Size ContentSize => new Size(
+            Children.OfType<FrameworkElement>().Select(x => x.Margin.Left + x.ActualWidth + x.Margin.Right).DefaultIfEmpty(0).Max(),
+            Children.OfType<FrameworkElement>().Select(x => x.Margin.Top + x.ActualHeight + x.Margin.Bottom).DefaultIfEmpty(0).Max());
     }
 
     [ContentProperty("Child")]

@@ -1,6 +1,6 @@
 // Stand-in for the Silverlight plug-in's side of the runtime: the host API. It starts an Application as the
 // browser plug-in would, runs the UI thread's dispatcher and timers, keeps the open windows, gives the answers
-// to MessageBox/confirm/file dialogs, drives input (click, type, key, select, check) and describes the screen as
+// to MessageBox/confirm/file dialogs, drives input (click, type, key, select, drag, check) and describes the screen as
 // text. The console host (stubs/Host), the tests and the Telerik stand-in all use this one API.
 using System.Collections.Generic;
 using System.Globalization;
@@ -279,6 +279,21 @@ namespace System.Windows.Hosting
             if (!lDone) throw new InvalidOperationException(pPath + " heeft geen item " + pIndex + ".");
         }
 
+        /// <summary>Presses the mouse on FROM, moves it onto TO (TO hears MouseEnter and MouseMove) and lets go there.</summary>
+        public void Drag(string pFrom, string pTo)
+        {
+            var lFrom = FindUsable(pFrom);
+            var lTo = FindUsable(pTo);
+            Run(() =>
+            {
+                var lEnd = lTo.PointerPoint();
+                lFrom.RaiseRoutedEvent(UIElement.MouseLeftButtonDownEvent, new MouseButtonEventArgs { Position = lFrom.PointerPoint() });
+                lTo.RaiseRoutedEvent(UIElement.MouseEnterEvent, new MouseEventArgs { Position = lEnd });
+                lTo.RaiseRoutedEvent(UIElement.MouseMoveEvent, new MouseEventArgs { Position = lEnd });
+                lTo.RaiseRoutedEvent(UIElement.MouseLeftButtonUpEvent, new MouseButtonEventArgs { Position = lEnd });
+            });
+        }
+
         public void Check(string pPath, bool pChecked)
         {
             var lElement = FindUsable(pPath) as ToggleButton ?? throw new InvalidOperationException(pPath + " is geen vinkje of keuzeknop.");
@@ -305,11 +320,12 @@ namespace System.Windows.Hosting
                     case "type": Type(Arg(1), lParts.Length > 2 ? lParts[2] : string.Empty); break;
                     case "key": Key(Arg(1), Arg(2)); break;
                     case "select": Select(Arg(1), int.Parse(Arg(2), CultureInfo.InvariantCulture)); break;
+                    case "drag": Drag(Arg(1), Arg(2)); break;
                     case "check": Check(Arg(1), true); break;
                     case "uncheck": Check(Arg(1), false); break;
                     case "answer": Answer(Arg(1).StartsWith("y", StringComparison.OrdinalIgnoreCase) || Arg(1).StartsWith("j", StringComparison.OrdinalIgnoreCase)); break;
                     case "wait": Wait(TimeSpan.FromSeconds(lParts.Length > 1 ? double.Parse(lParts[1], CultureInfo.InvariantCulture) : 5)); break;
-                    default: throw new InvalidOperationException("Onbekend commando: " + lCommand + " (show, click, type, key, select, check, uncheck, answer, wait)");
+                    default: throw new InvalidOperationException("Onbekend commando: " + lCommand + " (show, click, type, key, select, drag, check, uncheck, answer, wait)");
                 }
             }
             catch (Exception lEx) when (lEx is InvalidOperationException || lEx is FormatException)

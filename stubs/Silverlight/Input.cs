@@ -33,9 +33,13 @@ namespace System.Windows.Input
     public class MouseEventArgs : RoutedEventArgs
     {
         internal MouseEventArgs() { }
-        /// <summary>Where the host put the pointer, relative to the given element.</summary>
+        /// <summary>Where the host put the pointer, from the root.</summary>
         internal Point Position { get; set; }
-        public Point GetPosition(UIElement relativeTo) => Position;
+        public Point GetPosition(UIElement relativeTo)
+        {
+            var lOffset = relativeTo?.OffsetToRoot() ?? new UIElement.Vector2();
+            return new Point(Position.X - lOffset.X, Position.Y - lOffset.Y);
+        }
     }
 
     public sealed class MouseButtonEventArgs : MouseEventArgs

@@ -135,9 +135,9 @@ namespace System.Windows
         protected internal virtual void HostClick()
         {
             (this as Control)?.Focus();
-            var lDown = new MouseButtonEventArgs();
+            var lDown = new MouseButtonEventArgs { Position = PointerPoint() };
             RaiseRoutedEvent(MouseLeftButtonDownEvent, lDown);
-            RaiseRoutedEvent(MouseLeftButtonUpEvent, new MouseButtonEventArgs());
+            RaiseRoutedEvent(MouseLeftButtonUpEvent, new MouseButtonEventArgs { Position = lDown.Position });
         }
 
         /// <summary>Types the text into this element (focus, keys, text); false when it takes no text.</summary>
@@ -229,7 +229,15 @@ namespace System.Windows
             return new TranslateTransform { X = lOffset.X, Y = lOffset.Y };
         }
 
-        private Vector2 OffsetToRoot()
+        /// <summary>Where the host puts the pointer on this element: its middle, from the root.</summary>
+        internal Point PointerPoint()
+        {
+            var lOffset = OffsetToRoot();
+            var lSize = this is FrameworkElement lFe ? new Size(lFe.ActualWidth, lFe.ActualHeight) : new Size(0, 0);
+            return new Point(lOffset.X + lSize.Width / 2, lOffset.Y + lSize.Height / 2);
+        }
+
+        internal Vector2 OffsetToRoot()
         {
             var lSum = new Vector2();
             for (var lElement = this; lElement != null; lElement = lElement.LogicalParent)
@@ -241,7 +249,7 @@ namespace System.Windows
             return lSum;
         }
 
-        private struct Vector2
+        internal struct Vector2
         {
             public double X, Y;
             public static Vector2 operator -(Vector2 a, Vector2 b) => new Vector2 { X = a.X - b.X, Y = a.Y - b.Y };
@@ -273,8 +281,10 @@ namespace System.Windows
         public double MinHeight { get; set; }
         public double MaxWidth { get; set; } = double.PositiveInfinity;
         public double MaxHeight { get; set; } = double.PositiveInfinity;
-        public double ActualWidth => double.IsNaN(Width) ? 0 : Width;
-        public double ActualHeight => double.IsNaN(Height) ? 0 : Height;
+        public double ActualWidth => double.IsNaN(Width) ? ContentSize.Width : Width;
+        public double ActualHeight => double.IsNaN(Height) ? ContentSize.Height : Height;
+        /// <summary>The size of an element without a size of its own: nothing is measured, so none (a Grid spans its children).</summary>
+        internal virtual Size ContentSize => new Size(0, 0);
         public Thickness Margin { get => (Thickness)GetValue(MarginProperty); set => SetValue(MarginProperty, value); }
         public HorizontalAlignment HorizontalAlignment { get; set; } = HorizontalAlignment.Stretch;
         public VerticalAlignment VerticalAlignment { get; set; } = VerticalAlignment.Stretch;

@@ -1,4 +1,6 @@
 using System.Linq;
+using System.Windows;
+using Telerik.Windows.Controls;
 
 namespace NormeVan
 {
@@ -7,19 +9,26 @@ namespace NormeVan
     /// </summary>
     public partial class Seatmap
     {
+        #region Selectie
+
         /// <summary>
-        /// Wijst de vrije stoelen binnen het kader aan (of, als ze allemaal al aangewezen waren, weer af)
+        /// Wijst de vrije stoelen binnen het sleepkader aan; een kader kleiner dan de precisie van de muis is een klik, die de stoel zelf aanwijst
         /// </summary>
         internal void MapSelect(int pStartX, int pEndX, int pStartY, int pEndY, out int pCountSelected)
         {
-            var lSeatsInFrame = Seats.Where(x => x.Status == "0"
-                                                 && x.X + PIXELS_TO_NEXT_SEAT > pStartX - MIN_MOUSE_POINTER_PRECISION && x.X < pEndX + MIN_MOUSE_POINTER_PRECISION
-                                                 && x.Y + PIXELS_TO_NEXT_SEAT > pStartY - MIN_MOUSE_POINTER_PRECISION && x.Y < pEndY + MIN_MOUSE_POINTER_PRECISION).ToList();
-            bool lSelect = lSeatsInFrame.Any(x => !x.HotStatus);
-            foreach (var lSeat in lSeatsInFrame)
+            if (pEndX - pStartX < MIN_MOUSE_POINTER_PRECISION && pEndY - pStartY < MIN_MOUSE_POINTER_PRECISION)
             {
-                lSeat.HotStatus = lSelect;
+                pCountSelected = Seats.Count(x => x.HotStatus);
+                return;
             }
+
+            foreach (var lSeat in Seats.Where(x => x.Status == "0" && !x.HotStatus
+                                                   && x.X + PIXELS_TO_NEXT_SEAT > pStartX && x.X < pEndX
+                                                   && x.Y + PIXELS_TO_NEXT_SEAT > pStartY && x.Y < pEndY))
+            {
+                lSeat.HotStatus = true;
+            }
+
             pCountSelected = Seats.Count(x => x.HotStatus);
             SelectedSeatCountChanged(pCountSelected);
         }
@@ -29,16 +38,27 @@ namespace NormeVan
             return string.Join(",", Seats.Where(x => x.HotStatus).Select(x => x.Id));
         }
 
+        #endregion
+
+        #region Tekenvlak
+
+        /// <summary>
+        /// Haalt de stoelen en hun rij- en stoelnummers van het tekenvlak; het sleepkader van DragSelect blijft
+        /// </summary>
         public void ClearSurface()
         {
-            if (_drawSurface != null)
+            if (_drawSurface == null)
+                return;
+
+            foreach (var lElement in _drawSurface.Children.OfType<FrameworkElement>()
+                                                  .Where(x => x is Label || (x is System.Windows.Controls.Border && x.IsHitTestVisible)).ToList())
             {
-                _drawSurface.Children.Clear();
+                _drawSurface.Children.Remove(lElement);
             }
         }
 
         /// <summary>
-        /// Kleurt alle stoelen opnieuw, in de gekozen weergave
+        /// Kleurt alle stoelen opnieuw, in de gekozen weergave (status of rang)
         /// </summary>
         public void DoPaintSeatStatus()
         {
@@ -48,5 +68,7 @@ namespace NormeVan
                 lSeat.SetColor();
             }
         }
+
+        #endregion
     }
 }

@@ -182,17 +182,18 @@ namespace NormeVan
         public bool CurrentShowIsProductType { get; set; }
 
         /// <summary>
-        /// De gekozen voorstelling; bij een andere voorstelling worden haar rangen, vakken, capaciteiten en kaartsoorten geladen
+        /// De gekozen voorstelling; bij elke keuze (ook opnieuw dezelfde) worden haar rangen, vakken, capaciteiten en kaartsoorten geladen
         /// </summary>
         public Show CurrentSelectedShow
         {
             get { return _currentSelectedShow; }
             set
             {
-                if (value == _currentSelectedShow)
-                    return;
-                _currentSelectedShow = value;
-                _currentSelectedRank = null;
+                if (value != _currentSelectedShow)
+                {
+                    _currentSelectedShow = value;
+                    _currentSelectedRank = null;
+                }
                 LoadShowStatus();
             }
         }
@@ -511,8 +512,9 @@ namespace NormeVan
                             CurrentSelectedShow.CapacitiesAvailable = pResult.CapacitiesAvailable;
                         Order = lOrder;
                     }
-                    if (AfterCommitOrderItem != null)
-                        AfterCommitOrderItem(pResult.Notification, Order == null ? 0 : Order.Id, lHasSeats && !pResult.HasError, pOrderItem);
+                    // de eerste regel geweigerd: er is geen transactie om bij te werken (de melding toont de server)
+                    if (AfterCommitOrderItem != null && Order != null)
+                        AfterCommitOrderItem(pResult.Notification, Order.Id, lHasSeats && !pResult.HasError, pOrderItem);
                 });
         }
 

@@ -78,6 +78,9 @@ namespace NormeVan
                     return TransactieStatus.New;
                 if (OrderDetails.Any(x => x.OrderStatus == TransactieStatus.Gekozen))
                     return TransactieStatus.Gekozen;
+                // gereserveerde regels: een reservering
+                if (OrderDetails.First().OrderStatus == TransactieStatus.Gereserveerd)
+                    return TransactieStatus.Reservation;
                 return OrderDetails.First().OrderStatus;
             }
         }

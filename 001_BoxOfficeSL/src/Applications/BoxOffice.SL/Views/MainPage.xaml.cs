@@ -39,6 +39,9 @@ namespace BoxOffice.SL.Views
             {
                 if (!string.IsNullOrWhiteSpace(pConfirmationMessage))
                     PushStandardNotification(pConfirmationMessage, NotificationType.Confirmation);
+                // geweigerd (stoel bezet, geen plaats meer...): de server zegt waarom
+                else if (!string.IsNullOrWhiteSpace(pMessage) && (pNotificationType == NotificationType.Warning || pNotificationType == NotificationType.Error))
+                    PushStandardNotification(pMessage, pNotificationType);
             };
             ServerService.OnServerExecuteError = (pMessage, pNotificationType) => SLHelper.ShowSimpleMessage(pMessage, true);
             ServerService.OnServerExecuteCommunicationException = () => ShowConnection(true);

@@ -13,7 +13,6 @@ using System.Windows.Input;
 using DallaNex.BL.Enums;
 using DallaNex.SharedLogic.Services;
 using NormeVan;
-using NormeVan.DataQueries;
 using NormeVan.Views;
 using BoxOffice.Model;
 using BoxOffice.Model.Pocos;
