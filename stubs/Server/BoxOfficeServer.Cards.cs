@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using DallaNex.SharedLogic.GiftCards;
+using DallaNex.SharedLogic.Services;
 using NormeVan;
 
 namespace BoxOffice.Server
@@ -156,6 +157,28 @@ namespace BoxOffice.Server
             lCard.Card.CurrentBalance = lPrevious + balanceIncrease;
             return Done(Balance(new GiftCardBalanceServerResult(), lPrevious, balanceIncrease, lCard.Card.CurrentBalance, ResultState.Ok), NotificationType.Information,
                 string.Format("Kaart {0} opgewaardeerd met {1} (transactie {2}).", lCard.Card.Code, Money(balanceIncrease), orderId));
+        }
+
+        /// <summary>
+        /// Verkochte kaartproducten (een productregel met de kaart als externe referentie) zetten hun bedrag op die kaart; een nieuwe kaart
+        /// wordt daarmee geactiveerd. Geeft per kaart de melding met het nieuwe saldo.
+        /// </summary>
+        private IEnumerable<string> LoadSoldCards(IEnumerable<StoredLine> pLines)
+        {
+            foreach (StoredLine lLine in pLines.Where(x => x.Detail.IsProduct && !string.IsNullOrEmpty(x.Detail.ExternalRef1)))
+            {
+                GiftCardKind lKind = lLine.Detail.ExternalType == ExternalType.CinemacardDutch ? GiftCardKind.BioscoopBon
+                    : lLine.Detail.ExternalType == ExternalType.InterSolve ? GiftCardKind.InterSolveGiftCardMusea
+                    : lLine.Detail.ExternalType == ExternalType.ElreVik || lLine.Detail.ExternalType == ExternalType.ElreVikAsUnit ? GiftCardKind.Wallet : GiftCardKind.None;
+                SeedCard lCard = lKind == GiftCardKind.None ? null : FindCard(lKind, lLine.Detail.ExternalRef1);
+                if (lCard == null)
+                {
+                    continue;
+                }
+                lCard.Card.NeedsActivation = false;
+                lCard.Card.CurrentBalance += lLine.Detail.SalePrice;
+                yield return string.Format("Kaart {0}: saldo {1}.", lCard.Card.Code, Money(lCard.Card.CurrentBalance));
+            }
         }
 
         #endregion

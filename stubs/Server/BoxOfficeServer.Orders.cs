@@ -305,6 +305,10 @@ namespace BoxOffice.Server
             {
                 lMessages.Add("Op de wachtlijst gezet.");
             }
+            if (!pIsTestOrder && lResultStatus == TransactieStatus.Verkocht)
+            {
+                lMessages.AddRange(LoadSoldCards(lIncluded));
+            }
             SeedShow lActiveShow = FindShow(pActiveShowId) ?? FindShow(lIncluded[0].Detail.ShowId);
             lResult.CapacitiesAvailable = CapacitiesAvailable(lActiveShow);
             return Done(lResult, NotificationType.Information, lMessages.Count == 0 ? null : string.Join(" ", lMessages.Where(x => x != null)));

@@ -428,7 +428,7 @@ namespace System.Windows.Hosting
         {
             if (pSettings.OutOfBrowser)
             {
-                Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData),
+                Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create),
                     "microsoft", "silverlight", "OutOfBrowser", "1." + pSettings.Source.DnsSafeHost));
             }
             _xapFile = pSettings.XapFile;

@@ -20,9 +20,10 @@ namespace BoxOffice.Tests
         /// <summary>The screen after the last command.</summary>
         public string Screen { get; private set; }
 
-        public static ProgramSession Start()
+        /// <summary>Starts the program; pHome keeps the user folder of an earlier start, pXapFile is the package the host serves.</summary>
+        public static ProgramSession Start(string pHome = null, string pXapFile = null)
         {
-            var lHome = Path.Combine(Path.GetTempPath(), "boxoffice-tests", Guid.NewGuid().ToString("N"));
+            var lHome = pHome ?? Path.Combine(Path.GetTempPath(), "boxoffice-tests", Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Path.Combine(lHome, "Documents"));
             Environment.SetEnvironmentVariable("HOME", lHome);
             Environment.SetEnvironmentVariable(ServerHost.OutboxSetting, Path.Combine(lHome, "outbox"));
@@ -31,7 +32,7 @@ namespace BoxOffice.Tests
             lSession.Host = PluginHost.Start(new HostSettings
             {
                 Source = new Uri(Environment.GetEnvironmentVariable("BOXOFFICE_SOURCE") ?? Source),
-                XapFile = typeof(BoxOffice.SL.App).Assembly.Location
+                XapFile = pXapFile ?? typeof(BoxOffice.SL.App).Assembly.Location
             }, () => new BoxOffice.SL.App());
             lSession.Screen = lSession.Host.TakeLog() + lSession.Host.Describe();
             return lSession;

@@ -586,6 +586,30 @@ namespace BoxOffice.SL.Views
                 return;
             }
 
+            // bonnen en wallets die voor de betaling klaarstaan worden eerst afgewaardeerd
+            bool lCinemaCards = BoxOfficeManager.Order.PaymentTypesTransactions.Any() && !BoxOfficeManager.ChargeAllCinemaCardsIfAny();
+            if (lCinemaCards || !BoxOfficeManager.ChargeAllElreVikCardsIfAny())
+            {
+                decimal lOnCards, lToPay;
+                if (lCinemaCards ? !BoxOfficeManager.IsTotalAmountToChargeOnCinemaCardDutchValid(out lOnCards, out lToPay) : !BoxOfficeManager.IsTotalAmountToChargeOnElreVikCardValid(out lOnCards, out lToPay))
+                {
+                    NormeVan.SLHelper.ShowSimpleMessage(string.Format("Op de kaarten staat {0:c} klaar, met de kaart te betalen is {1:c}.", lOnCards, lToPay), true, false);
+                    return;
+                }
+                var lCharging = new NormeVan.Views.UCGiftCardAutoChargeProgress((lCinemaCards ? UCDutchCinemaGiftCard : UCWalletGiftCard).CardManager);
+                lCharging.IsCompleted = () =>
+                {
+                    lCharging.PopInBaseInstance.Close();
+                    CommitWithPreChecks(pNeedAddressHardCopy, pIsTestTicket, pSendMail, pPrintTicket);
+                };
+                NormeVan.SLHelper.ShowWindow(lCharging, 400, 300, true);
+                if (lCinemaCards)
+                    lCharging.AutoChargeAllOpenCinemaDutchCards();
+                else
+                    lCharging.AutoChargeAllOpenElreVikCards(GiftCardKind.ActiveWalletAsWallet);
+                return;
+            }
+
             if (BoxOfficeManager.MemberHasPinAnPaymenttypesHasAPinPayment())
             {
                 var lPin = new NormeVan.Views.UCPin();

@@ -21,7 +21,7 @@ namespace BoxOffice.SL.Views
         #region Fields
 
         public readonly Subject<object> Login = new Subject<object>();
-        public readonly ConfigurationManager ConfigurationManager = new ConfigurationManager();
+        public ConfigurationManager ConfigurationManager = new ConfigurationManager();
 
         private readonly PrintManager _printManager = new PrintManager();
         private readonly ConnectionWatchdog _connectionWatchdog = new ConnectionWatchdog();
@@ -59,7 +59,7 @@ namespace BoxOffice.SL.Views
             _btnInformation.Click += (pSender, pArgs) => new UCProductInformation().ShowWindow(-1, -1, true);
             _btnHelp.Click += (pSender, pArgs) =>
             {
-                var lHelp = new UCHelpDialog();
+                var lHelp = new UCHelpDialog { Title = "Help" };
                 lHelp.LoadUrl("https://support.vendor.example/category/27-boxoffice");
                 lHelp.ShowWindow(800, 600);
             };
@@ -98,6 +98,8 @@ namespace BoxOffice.SL.Views
             _loginPanel.Visibility = Visibility.Visible;
             _accountPanel.Visibility = Visibility.Collapsed;
 
+            // na een herstart gelden de instellingen zoals ze nu opgeslagen zijn (verbinding, update)
+            ConfigurationManager = new ConfigurationManager();
             var lConfiguration = ConfigurationManager.BoxOfficeConfiguration;
             _tbMemberName.Text = lConfiguration.MemberName ?? string.Empty;
             _pbMemberPassword.Password = lConfiguration.MemberPassword ?? string.Empty;

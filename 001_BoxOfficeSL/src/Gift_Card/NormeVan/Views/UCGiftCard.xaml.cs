@@ -162,6 +162,7 @@ namespace NormeVan.Views
 
                 lItem.Card = pResult.GiftCard;
                 lItem.CardId = pResult.GiftCard.Code;
+                lItem.WalletTypeId = pResult.GiftCard.TypeId;
                 lItem.AmountOnCard = pResult.GiftCard.CurrentBalance;
                 lItem.CardMessage = pResult.GiftCard.CardStatusDescription;
                 if (pResult.GiftCard.CardIsUsable && !lItem.IsActivated)
