@@ -75,11 +75,15 @@ namespace BoxOffice.Server
             }, lProblem == null ? NotificationType.Information : NotificationType.Warning, lProblem);
         }
 
+        /// <summary>De kaarttypes van het kaartsysteem; bij een wallet als strippenkaart alleen die met eenheden, als wallet alleen die met een saldo</summary>
         public GetTypesOfCardsServerResult GetGiftCardTypes(GiftCardKind cardType)
         {
+            bool lUnits = cardType == GiftCardKind.ActiveWalletAsUnit || cardType == GiftCardKind.Strippenkaart;
+            bool lAmounts = cardType == GiftCardKind.ActiveWalletAsWallet || cardType == GiftCardKind.WalletKaart || cardType == GiftCardKind.WalletGiftcard;
             return Done(new GetTypesOfCardsServerResult
             {
-                CardTypes = _seed.CardTypes.Where(x => Family(x.Kind) == Family(cardType)).Select(x => Copy(x.CardType)).OrderBy(x => x.SortOrder).ToList(),
+                CardTypes = _seed.CardTypes.Where(x => Family(x.Kind) == Family(cardType) && (!lUnits || x.CardType.AmountPerUnit > 0) && (!lAmounts || x.CardType.AmountPerUnit == 0))
+                    .Select(x => Copy(x.CardType)).OrderBy(x => x.SortOrder).ToList(),
                 Result = ResultState.Ok
             });
         }

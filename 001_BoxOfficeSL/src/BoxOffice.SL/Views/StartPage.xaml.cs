@@ -609,6 +609,11 @@ namespace BoxOffice.SL.Views
                     lCharging.AutoChargeAllOpenElreVikCards(GiftCardKind.ActiveWalletAsWallet);
                 return;
             }
+            if (BoxOfficeManager.CurrentSelectedPaymentType != null && BoxOfficeManager.IsElreVikPaymentSelectedButNoActivatedCards())
+            {
+                NormeVan.SLHelper.ShowSimpleMessage("Er is geen wallet gekozen voor deze betaling. Kies de betaalwijze opnieuw en scan de wallet.", true, false);
+                return;
+            }
 
             if (BoxOfficeManager.MemberHasPinAnPaymenttypesHasAPinPayment())
             {
