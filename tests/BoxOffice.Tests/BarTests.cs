@@ -14,7 +14,9 @@ namespace BoxOffice.Tests
 
         private static ProgramSession StartBar(string pSettings = "PrinterNameHoreca=Bonprinter\n")
         {
-            var lProgram = ProgramSession.Start(pSettings);
+            var lHome = Path.Combine(Path.GetTempPath(), "boxoffice-tests", Guid.NewGuid().ToString("N"));
+            File.WriteAllText(Path.Combine(Directory.CreateDirectory(Path.Combine(lHome, "Documents", "ActiveTickets", "Config")).FullName, "Init.Ini"), pSettings);
+            var lProgram = ProgramSession.Start(lHome);
             lProgram.LogIn("bar", "bar123", pBoxOffice: Bar);
             lProgram.Do("wait");
             return lProgram;

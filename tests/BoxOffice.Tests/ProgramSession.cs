@@ -20,12 +20,11 @@ namespace BoxOffice.Tests
         /// <summary>The screen after the last command.</summary>
         public string Screen { get; private set; }
 
-        /// <summary>pSettings: lines of the machine's settings file (Init.Ini) as they are before the start.</summary>
-        public static ProgramSession Start(string pSettings = null)
+        /// <summary>Starts the program; pHome keeps the user folder of an earlier start, pXapFile is the package the host serves.</summary>
+        public static ProgramSession Start(string pHome = null, string pXapFile = null)
         {
-            var lHome = Path.Combine(Path.GetTempPath(), "boxoffice-tests", Guid.NewGuid().ToString("N"));
+            var lHome = pHome ?? Path.Combine(Path.GetTempPath(), "boxoffice-tests", Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Path.Combine(lHome, "Documents"));
-            if (pSettings != null) File.WriteAllText(Path.Combine(Directory.CreateDirectory(Path.Combine(lHome, "Documents", "ActiveTickets", "Config")).FullName, "Init.Ini"), pSettings);
             Environment.SetEnvironmentVariable("HOME", lHome);
             Environment.SetEnvironmentVariable(ServerHost.OutboxSetting, Path.Combine(lHome, "outbox"));
             Environment.SetEnvironmentVariable("BOXOFFICE_PRINT_OUTPUT", Path.Combine(lHome, "print"));
@@ -34,7 +33,7 @@ namespace BoxOffice.Tests
             lSession.Host = PluginHost.Start(new HostSettings
             {
                 Source = new Uri(Environment.GetEnvironmentVariable("BOXOFFICE_SOURCE") ?? Source),
-                XapFile = typeof(BoxOffice.SL.App).Assembly.Location
+                XapFile = pXapFile ?? typeof(BoxOffice.SL.App).Assembly.Location
             }, () => new BoxOffice.SL.App());
             lSession.Screen = lSession.Host.TakeLog() + lSession.Host.Describe();
             return lSession;

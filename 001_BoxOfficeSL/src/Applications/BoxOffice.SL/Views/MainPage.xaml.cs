@@ -21,7 +21,7 @@ namespace BoxOffice.SL.Views
         #region Fields
 
         public readonly Subject<object> Login = new Subject<object>();
-        public readonly ConfigurationManager ConfigurationManager = new ConfigurationManager();
+        public ConfigurationManager ConfigurationManager = new ConfigurationManager();
 
         private readonly PrintManager _printManager = new PrintManager();
         private readonly ConnectionWatchdog _connectionWatchdog = new ConnectionWatchdog();
@@ -39,6 +39,9 @@ namespace BoxOffice.SL.Views
             {
                 if (!string.IsNullOrWhiteSpace(pConfirmationMessage))
                     PushStandardNotification(pConfirmationMessage, NotificationType.Confirmation);
+                // geweigerd (stoel bezet, geen plaats meer...): de server zegt waarom
+                else if (!string.IsNullOrWhiteSpace(pMessage) && (pNotificationType == NotificationType.Warning || pNotificationType == NotificationType.Error))
+                    PushStandardNotification(pMessage, pNotificationType);
             };
             ServerService.OnServerExecuteError = (pMessage, pNotificationType) => SLHelper.ShowSimpleMessage(pMessage, true);
             ServerService.OnServerExecuteCommunicationException = () => ShowConnection(true);
@@ -59,13 +62,20 @@ namespace BoxOffice.SL.Views
             _btnInformation.Click += (pSender, pArgs) => new UCProductInformation().ShowWindow(-1, -1, true);
             _btnHelp.Click += (pSender, pArgs) =>
             {
-                var lHelp = new UCHelpDialog();
+                var lHelp = new UCHelpDialog { Title = "Help" };
                 lHelp.LoadUrl("https://support.vendor.example/category/27-boxoffice");
                 lHelp.ShowWindow(800, 600);
             };
             tbSearch.KeyDown += (pSender, pArgs) =>
             {
-                if (pArgs.Key == Key.Enter && !string.IsNullOrWhiteSpace(tbSearch.Text))
+                if (pArgs.Key != Key.Enter || string.IsNullOrWhiteSpace(tbSearch.Text))
+                    return;
+                // een gescande pas (voorloopcode van een pas en cijfers) kiest de bezoeker van die pas
+                var lCode = tbSearch.Text.Trim();
+                if (BoxOfficeManager.PassPreCodes != null && BoxOfficeManager.PassPreCodes.Any(x => !string.IsNullOrEmpty(x.PreBarcode)
+                        && lCode.StartsWith(x.PreBarcode, StringComparison.Ordinal) && lCode.Length > x.PreBarcode.Length && lCode.Substring(x.PreBarcode.Length).All(char.IsDigit)))
+                    SLHelper.StartPage.SelectVisitorViaPass.OnNext(lCode);
+                else
                     new UCSearchVisitorsAndOpenOrders(tbSearch.Text).ShowWindow(800, 600);
             };
         }
@@ -98,6 +108,8 @@ namespace BoxOffice.SL.Views
             _loginPanel.Visibility = Visibility.Visible;
             _accountPanel.Visibility = Visibility.Collapsed;
 
+            // na een herstart gelden de instellingen zoals ze nu opgeslagen zijn (verbinding, update)
+            ConfigurationManager = new ConfigurationManager();
             var lConfiguration = ConfigurationManager.BoxOfficeConfiguration;
             _tbMemberName.Text = lConfiguration.MemberName ?? string.Empty;
             _pbMemberPassword.Password = lConfiguration.MemberPassword ?? string.Empty;
