@@ -19,7 +19,8 @@ namespace BoxOffice.Server
 
         /// <summary>
         /// Zet pOrderItem.Count kaartjes/producten in de open transactie (een nieuwe bij OrderId 0 of -1), tegen de prijs van de server,
-        /// met de stoelen uit pSeatsIdCsv; DoUpdateExisting past de prijs van regel OrgOrderDetailId aan (korting)
+        /// met de stoelen uit pSeatsIdCsv; DoUpdateExisting past de prijs van regel OrgOrderDetailId aan (korting); het reserveringsproduct
+        /// van de member (automatische reserveringskosten) komt als product in elke voorstelling
         /// </summary>
         public OrderItemAddServerResult AddOrderItem(OrderItem pOrderItem, BoxOfficeMode pBoxOfficeMode, int pVisitorId, string pSeatsIdCsv, int pPaymentType, IEnumerable<PromoCodeModel> PromoCodes)
         {
@@ -44,7 +45,8 @@ namespace BoxOffice.Server
                 return Refuse(new OrderItemAddServerResult(), NotificationType.Warning, "Geef een aantal op.");
             }
 
-            SeedTicketType lType = lShow.TicketTypeIds.Contains(pOrderItem.TicketTypeId) ? FindTicketType(pOrderItem.TicketTypeId) : null;
+            bool lReservationFee = pOrderItem.TicketTypeId > 0 && pOrderItem.TicketTypeId == _seed.Member.AutomaticReservationProductId;
+            SeedTicketType lType = lShow.TicketTypeIds.Contains(pOrderItem.TicketTypeId) || lReservationFee ? FindTicketType(pOrderItem.TicketTypeId) : null;
             TicketType lShopProduct = _seed.ShopProducts.Concat(_seed.ShopDiscounts).FirstOrDefault(x => x.TicketTypeId == pOrderItem.TicketTypeId);
             bool lWaitingList = pPaymentType == (int)Betaalwijzen.Wachtlijst;
             int lRankId = 0;
@@ -92,7 +94,7 @@ namespace BoxOffice.Server
                 if (lType != null)
                 {
                     lLine = AddLine(lOrder, lShow, lType.TicketTypeId, lType.Name, lRankId, TicketPrice(lType, lRankId), lType.Tax, lType.CapacityGroupId,
-                        lShow.HallId > 0 && !lType.CapacityIsUnlimited && !lWaitingList, lShow.HallId == 0, false, pOrderItem);
+                        lShow.HallId > 0 && !lType.CapacityIsUnlimited && !lWaitingList, lShow.HallId == 0 || lReservationFee, false, pOrderItem);
                     lLine.Detail.WalletTypeId = lType.WalletTypeId;
                     lLine.Detail.ExtraInfo = lPromoCode ?? lLine.Detail.ExtraInfo;
                 }
@@ -181,7 +183,7 @@ namespace BoxOffice.Server
         #region Commit
 
         /// <summary>
-        /// Rekent de meegegeven regels af: verkocht, of gereserveerd (betaalwijze reservering, met reserveringsnummer), of op de wachtlijst,
+        /// Rekent de meegegeven regels af: verkocht, of gereserveerd (betaalwijze reservering, met reserveringsnummer; geen betaling), of op de wachtlijst,
         /// of afgehaald (afhaalmodus). Niet meegegeven regels van de lopende transactie vervallen. Het resultaat draagt de printgegevens.
         /// </summary>
         public OrderServerResult CommitOrder(BoxOfficeMode pBoxOfficeMode, int pOrderId, int pVisitorId, bool pNeedHardCopy, bool pNeedAddressHardCopy, bool pSendMail,
@@ -254,7 +256,10 @@ namespace BoxOffice.Server
             {
                 lOrder.IsPayed = !lPayments.Any(x => x.PaymentTypeId == (int)Betaalwijzen.OpRekening);
             }
-            lOrder.Payments.AddRange(lPayments.Where(x => x.Amount != 0m));
+            if (!lReservation && !lWaitingList)
+            {
+                lOrder.Payments.AddRange(lPayments.Where(x => x.Amount != 0m));
+            }
             foreach (StoredLine lLine in lIncluded.Where(x => string.IsNullOrEmpty(x.Detail.Barcode)))
             {
                 lLine.Detail.Barcode = string.Format("20{0:D6}{1:D6}", lOrder.Id, lLine.Detail.OrderItemId);

@@ -180,6 +180,13 @@ namespace System.Windows.Controls
         public UserControl() { IsTabStop = false; }
 
         public UIElement Content { get => (UIElement)GetValue(ContentProperty); set => SetValue(ContentProperty, value); }
+
+        /// <summary>A click lands on what the user control shows: a button that is its whole content is clicked (and takes the focus).</summary>
+        protected internal override void HostClick()
+        {
+            if (Content is Primitives.ButtonBase lButton) lButton.HostClick();
+            else base.HostClick();
+        }
     }
 
     /// <summary>The SDK's navigation page (System.Windows.Controls.Navigation.dll).</summary>

@@ -236,7 +236,8 @@ namespace System.Windows.Hosting
             return lAll.FirstOrDefault(e => ByName(e) && ElementTree.IsShown(e))
                    ?? lAll.FirstOrDefault(e => ByText(e) && ElementTree.IsShown(e) && e is Control)
                    ?? lAll.FirstOrDefault(e => ByText(e) && ElementTree.IsShown(e))
-                   ?? lAll.FirstOrDefault(ByName);
+                   ?? lAll.FirstOrDefault(ByName)
+                   ?? lAll.FirstOrDefault(e => e.GetType().Name == pName && ElementTree.IsShown(e));
         }
 
         private UIElement FindUsable(string pPath)
@@ -261,13 +262,18 @@ namespace System.Windows.Hosting
 
         public void Key(string pPath, string pKey)
         {
-            if (!KeyboardInput.TryParse(pKey, out var lKey)) throw new InvalidOperationException("Onbekende toets: " + pKey);
+            if (!KeyboardInput.TryParse(pKey, out var lKey, out var lModifiers)) throw new InvalidOperationException("Onbekende toets: " + pKey);
             var lElement = FindUsable(pPath);
             Run(() =>
             {
                 (lElement as Control)?.Focus();
-                lElement.RaiseRoutedEvent(UIElement.KeyDownEvent, new KeyEventArgs(lKey));
-                lElement.RaiseRoutedEvent(UIElement.KeyUpEvent, new KeyEventArgs(lKey));
+                Keyboard.Modifiers = lModifiers;
+                try
+                {
+                    lElement.RaiseRoutedEvent(UIElement.KeyDownEvent, new KeyEventArgs(lKey));
+                    lElement.RaiseRoutedEvent(UIElement.KeyUpEvent, new KeyEventArgs(lKey));
+                }
+                finally { Keyboard.Modifiers = ModifierKeys.None; }
             });
         }
 

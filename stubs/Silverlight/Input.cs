@@ -54,7 +54,8 @@ namespace System.Windows.Input
 
     public static class Keyboard
     {
-        public static ModifierKeys Modifiers => ModifierKeys.None;
+        /// <summary>The modifier keys held down (the host holds them during a key press such as Ctrl+Space).</summary>
+        public static ModifierKeys Modifiers { get; internal set; }
     }
 
     public static class FocusManager
@@ -108,6 +109,20 @@ namespace System.Windows.Input
                 case '/': return Key.Divide;
                 default: return Key.Unknown;
             }
+        }
+
+        /// <summary>A key with modifiers held down, as "Ctrl+Space" or "Shift+Tab".</summary>
+        internal static bool TryParse(string pName, out Key pKey, out ModifierKeys pModifiers)
+        {
+            pModifiers = ModifierKeys.None;
+            var lParts = pName.Length > 1 ? pName.Split('+') : new[] { pName };
+            for (var i = 0; i < lParts.Length - 1; i++)
+            {
+                if (lParts[i].Equals("Ctrl", StringComparison.OrdinalIgnoreCase)) pModifiers |= ModifierKeys.Control;
+                else if (Enum.TryParse(lParts[i], true, out ModifierKeys lModifier)) pModifiers |= lModifier;
+                else { pKey = Key.Unknown; return false; }
+            }
+            return TryParse(lParts[lParts.Length - 1], out pKey);
         }
 
         internal static bool TryParse(string pName, out Key pKey)

@@ -1,6 +1,7 @@
 // Stand-in for Telerik UI for Silverlight: RadGridView. A Silverlight selector whose containers are rows: one
 // GridViewRow per item (of its filtered items), with a cell per column stamped from the column's CellTemplate
-// (with the item as DataContext) or shown from its DataMemberBinding (a text box where the cell can be edited).
+// (with the item as DataContext) or shown from its DataMemberBinding (a text box where the cell can be edited; a
+// click on an editable cell whose column has a CellEditTemplate selects its row and stamps that template in).
 // RowLoaded is raised per realized row (the header row too), DataLoaded after the items change, SelectionChanged
 // at once, RowActivated on Enter; the filter descriptors decide which items are shown.
 using System;
@@ -49,6 +50,7 @@ namespace Telerik.Windows.Controls
         public bool IsReadOnly { get => _isReadOnly; set { _isReadOnly = value; Owner?.RebuildRows(); } }
         public GridViewEditTriggers EditTriggers { get => _editTriggers; set { _editTriggers = value; Owner?.RebuildRows(); } }
         public DataTemplate CellTemplate { get; set; }
+        public DataTemplate CellEditTemplate { get; set; }
         public AggregateFunctionCollection AggregateFunctions { get; } = new AggregateFunctionCollection();
 
         /// <summary>What a cell of this column shows for the row's item (it inherits the item as DataContext).</summary>
@@ -91,7 +93,7 @@ namespace Telerik.Windows.Controls
         internal override UIElement CreateCellElement(bool editable)
         {
             if (CellTemplate != null || DataMemberBinding == null) return base.CreateCellElement(editable);
-            if (editable)
+            if (editable && CellEditTemplate == null)
             {
                 var box = new TextBox { Name = UniqueName };
                 box.SetBinding(TextBox.TextProperty, EditBinding());
@@ -267,6 +269,21 @@ namespace Telerik.Windows.Controls.GridView
     public class GridViewCell : GridViewCellBase
     {
         public GridViewRowItem ParentRow => Parent as GridViewRowItem;
+
+        public bool IsInEditMode { get; private set; }
+
+        /// <summary>A click on an editable cell with an edit template makes its row the selected one and edits the cell.</summary>
+        protected override void OnMouseLeftButtonDown(MouseButtonEventArgs e)
+        {
+            var grid = (ParentRow as GridViewRow)?.GridViewDataControl;
+            if (IsInEditMode || grid == null || Column?.CellEditTemplate == null || grid.IsReadOnly || Column.IsReadOnly
+                || Column.EditTriggers == GridViewEditTriggers.None) return;
+            grid.CurrentItem = ((GridViewRow)ParentRow).Item;
+            ((GridViewRow)ParentRow).IsSelected = true;
+            IsInEditMode = true;
+            Content = Column.CellEditTemplate.LoadContent();
+            e.Handled = true;
+        }
     }
 
     public class GridViewHeaderCell : GridViewCellBase { }

@@ -518,13 +518,25 @@ namespace NormeVan
 
         /// <summary>
         /// Haalt een bestaande transactie op als open transactie (hervatten, afhalen, corrigeren); pOrderDetail is de regel waarmee
-        /// hij gekozen werd en staat er al in tot de server de transactie geeft
+        /// hij gekozen werd, zonder die de regels die de kassa al van hem kent (afhalen, zoeken); die staan er al in, de nog af te
+        /// halen regels aangevinkt, tot de server de transactie geeft
         /// </summary>
         public Order AddOrderToBoxOfficeManager(int pOrderId, OrderDetail pOrderDetail = null)
         {
             Order lOrder = new Order(pOrderId);
             if (pOrderDetail != null)
+            {
                 lOrder.OrderDetails = new List<OrderDetail> { pOrderDetail };
+            }
+            else
+            {
+                List<OrderDetail> lKnownDetails = (AvailableOrdersForCurrentShow ?? new ObservableCollection<OrderDetail>())
+                    .Concat(AvailableOrdersForCollecting ?? new ObservableCollection<OrderDetail>())
+                    .Where(x => x.OrderId == pOrderId).GroupBy(x => x.OrderItemId).Select(x => x.First()).ToList();
+                foreach (OrderDetail lDetail in lKnownDetails)
+                    lDetail.Checked = lDetail.BookedBackIn == 0 && !lDetail.TicketTaken;
+                lOrder.OrderDetails = lKnownDetails;
+            }
             ClearCinemaCardsDutch();
             ClearElreVikCards();
             Order = lOrder;
@@ -538,7 +550,14 @@ namespace NormeVan
                     Order = null;
                     return;
                 }
-                lOrder.OrderDetails = pResult.OrderDetails;
+                // de regels die de kassa al toont blijven (met hun vinkje); de andere regels van de server komen erbij
+                List<OrderDetail> lShownDetails = lOrder.OrderDetails;
+                foreach (OrderDetail lDetail in (pResult.OrderDetails ?? new List<OrderDetail>()).Where(x => !lShownDetails.Any(y => y.OrderItemId == x.OrderItemId)))
+                {
+                    lDetail.Checked = lDetail.OrderStatus == TransactieStatus.Gekozen;
+                    lShownDetails.Add(lDetail);
+                }
+                lOrder.OrderDetails = lShownDetails;
                 lOrder.Note = pResult.Note;
                 if (lOrder.OrderDetails != null && lOrder.OrderDetails.Any())
                     lOrder.OrderCreationDate = lOrder.OrderDetails.Min(x => x.OrderDateTime);
@@ -674,6 +693,7 @@ namespace NormeVan
                 RaisePropertyChanged("AvailableOrdersForCurrentShow");
                 RaisePropertyChanged("AvailableOrdersForCurrentShowNotYetCollected");
                 RaisePropertyChanged("AvailableOrdersForCurrentShowOnWaitingList");
+                RaisePropertyChanged("AvailableOrdersForCurrentShowAlreadyCollected");
             }
         }
 
@@ -687,6 +707,19 @@ namespace NormeVan
                 if (AvailableOrdersForCurrentShow == null)
                     return null;
                 return AvailableOrdersForCurrentShow.Where(x => !x.TicketTaken && !IsOnWaitingList(x)).ToList();
+            }
+        }
+
+        /// <summary>
+        /// Al afgehaald
+        /// </summary>
+        public IEnumerable<OrderDetail> AvailableOrdersForCurrentShowAlreadyCollected
+        {
+            get
+            {
+                if (AvailableOrdersForCurrentShow == null)
+                    return null;
+                return AvailableOrdersForCurrentShow.Where(x => x.TicketTaken).ToList();
             }
         }
 

@@ -564,7 +564,8 @@ namespace BoxOffice.SL.Views
         #endregion
     
         /// <summary>
-        /// De controles voor het afrekenen: is er een transactie, kloppen de betaalwijzen met het totaal, is een PIN-betaling
+        /// De controles voor het afrekenen: is er een transactie, wordt een nog niet betaalde transactie met de gekozen betaalwijze
+        /// betaald als er geen betaalwijzen zijn ingevuld, kloppen de betaalwijzen met het totaal, is een PIN-betaling
         /// op de terminal afgerond en zijn meerdere betaalwijzen bevestigd; daarna de commit (DoCommit)
         /// </summary>
         public void CommitWithPreChecks(bool pNeedAddressHardCopy, bool pIsTestTicket, bool pSendMail, bool pPrintTicket)
@@ -575,7 +576,7 @@ namespace BoxOffice.SL.Views
                 return;
             }
 
-            if (!BoxOfficeManager.Order.PaymentTypesTransactions.Any() && BoxOfficeManager.CurrentSelectedPaymentType != null)
+            if (!BoxOfficeManager.Order.IsPayed && !BoxOfficeManager.Order.PaymentTypesTransactions.Any() && BoxOfficeManager.CurrentSelectedPaymentType != null)
             {
                 BoxOfficeManager.AddPaymentTypeToOrder(BoxOfficeManager.Order.OrderTotalSum, BoxOfficeManager.CurrentSelectedPaymentType.Id);
             }

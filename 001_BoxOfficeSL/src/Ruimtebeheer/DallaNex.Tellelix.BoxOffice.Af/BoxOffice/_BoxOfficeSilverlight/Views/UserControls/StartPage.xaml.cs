@@ -120,6 +120,7 @@ namespace BoxOffice.SL.Views
                         return;
                     }
 
+                    pResult.OrderDetail.Checked = orderDetailToReplace.Checked;
                     BoxOfficeManager.Order.OrderDetails.Remove(orderDetailToReplace);
                     BoxOfficeManager.Order.OrderDetails.Add(pResult.OrderDetail);
 
