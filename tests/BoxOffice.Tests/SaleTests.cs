@@ -1,8 +1,10 @@
 using System;
 using System.IO;
 using System.Linq;
+using BoxOffice.Model.Pocos;
 using BoxOffice.Server;
 using DallaNex.BL.Enums;
+using Telerik.Windows.Controls;
 using Xunit;
 
 namespace BoxOffice.Tests
@@ -40,6 +42,19 @@ namespace BoxOffice.Tests
             Assert.Equal(23.00m, lPayment.Amount);
             Assert.Equal("€ 0,00", lProgram.Text("lblTotaal"));
             Assert.Contains("Niet geprint", lProgram.Screen);
+        }
+
+        [Fact]
+        public void TheCapacityGroupFilterLeavesTheTicketTypesOfThatGroupAndThoseOfHigherPriority()
+        {
+            var lProgram = ProgramSession.Start();
+            lProgram.LogIn();
+            lProgram.Do("key tabControlMainLeft F4", "select dgShows 0", "wait");
+
+            lProgram.Do("select cmbCapGroupFilter 1", "wait");
+
+            Assert.Equal("Gastenlijst", lProgram.Text("cmbCapGroupFilter"));
+            Assert.Equal(new[] { "Cineville", "Vrijkaart" }, lProgram.Find<RadGridView>("dgTicketTypes").Items.Cast<TicketType>().Select(x => x.Name));
         }
 
         [Fact]

@@ -380,12 +380,12 @@ namespace BoxOffice.SL.Views
             this.cmbCapGroupFilter.SelectionChanged += delegate(object sender, Telerik.Windows.Controls.SelectionChangedEventArgs e)
             {
                 if (this.cmbCapGroupFilter.HasOpenDropDown == false)
-                    this.CmbCapGroupFilterSelectionChanged(sender, e);
+                    this.DoSelectionChangedOnCmbCapGroupFilter();
             };
 
             this.cmbCapGroupFilter.DropDownClosed += (sender, e) =>
             {
-                this.CmbCapGroupFilterSelectionChanged(sender, null);
+                this.DoSelectionChangedOnCmbCapGroupFilter();
             };
 
             this.cmbRanks.SelectionChanged += delegate(object sender, Telerik.Windows.Controls.SelectionChangedEventArgs e)
@@ -902,6 +902,15 @@ namespace BoxOffice.SL.Views
         private void BindOrderTicketlistView()
         {
             btnAddOrderDetail.IsEnabled = BoxOfficeManager.CurrentSelectedTicketType != null || BoxOfficeManager.CurrentSelectedShopProduct != null;
+        }
+
+        /// <summary>
+        /// De gekozen capaciteitsgroep filtert de kaartsoorten
+        /// </summary>
+        private void DoSelectionChangedOnCmbCapGroupFilter()
+        {
+            CmbCapGroupFilterSelectionChanged(cmbCapGroupFilter, null);
+            OnBindTicketTypesView(cmbCapGroupFilter, EventArgs.Empty);
         }
 
         /// <summary>
