@@ -632,22 +632,20 @@ namespace BoxOffice.SL.Views
                 this.HidePlaceholderAndShowWholeRightPartOfWorkArea();
 
                 var lOrder = BoxOfficeManager.AddOrderToBoxOfficeManager(pOrderId);
-                if (lOrder.OrderDetails == null || !lOrder.OrderDetails.Any())
-                {
-                    // de kassa kende de regels nog niet (historie): die komen van de server, dan de transactie en zijn bezoeker tonen
-                    Observable.FromEvent(pHandler => BoxOfficeManager.OrderChanged += pHandler, pHandler => BoxOfficeManager.OrderChanged -= pHandler).Take(1)
-                        .Where(pArgs => BoxOfficeManager.Order == lOrder)
-                        .Subscribe(pArgs =>
+                // de regels die de kassa nog niet kende (historie, andere voorstellingen) en de bezoeker komen van de server:
+                // dan de transactie en zijn bezoeker tonen
+                Observable.FromEvent(pHandler => BoxOfficeManager.OrderChanged += pHandler, pHandler => BoxOfficeManager.OrderChanged -= pHandler).Take(1)
+                    .Where(pArgs => BoxOfficeManager.Order == lOrder)
+                    .Subscribe(pArgs =>
+                    {
+                        if (lOrder.Visitor != null)
                         {
-                            if (lOrder.Visitor != null)
-                            {
-                                BoxOfficeManager.CurrentSelectedVisitor = lOrder.Visitor;
-                                ucVisitor.LoadVisitor(lOrder.Visitor);
-                            }
-                            BindVisitorView();
-                            BindOrderDetailView();
-                        });
-                }
+                            BoxOfficeManager.CurrentSelectedVisitor = lOrder.Visitor;
+                            ucVisitor.LoadVisitor(lOrder.Visitor);
+                        }
+                        BindVisitorView();
+                        BindOrderDetailView();
+                    });
 
                 if (BoxOfficeManager.Order == null)
                 {
