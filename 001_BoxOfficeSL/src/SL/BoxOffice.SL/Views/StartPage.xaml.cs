@@ -380,12 +380,12 @@ namespace BoxOffice.SL.Views
             this.cmbCapGroupFilter.SelectionChanged += delegate(object sender, Telerik.Windows.Controls.SelectionChangedEventArgs e)
             {
                 if (this.cmbCapGroupFilter.HasOpenDropDown == false)
-                    this.CmbCapGroupFilterSelectionChanged(sender, e);
+                    this.DoSelectionChangedOnCmbCapGroupFilter();
             };
 
             this.cmbCapGroupFilter.DropDownClosed += (sender, e) =>
             {
-                this.CmbCapGroupFilterSelectionChanged(sender, null);
+                this.DoSelectionChangedOnCmbCapGroupFilter();
             };
 
             this.cmbRanks.SelectionChanged += delegate(object sender, Telerik.Windows.Controls.SelectionChangedEventArgs e)
@@ -632,22 +632,20 @@ namespace BoxOffice.SL.Views
                 this.HidePlaceholderAndShowWholeRightPartOfWorkArea();
 
                 var lOrder = BoxOfficeManager.AddOrderToBoxOfficeManager(pOrderId);
-                if (lOrder.OrderDetails == null || !lOrder.OrderDetails.Any())
-                {
-                    // de kassa kende de regels nog niet (historie): die komen van de server, dan de transactie en zijn bezoeker tonen
-                    Observable.FromEvent(pHandler => BoxOfficeManager.OrderChanged += pHandler, pHandler => BoxOfficeManager.OrderChanged -= pHandler).Take(1)
-                        .Where(pArgs => BoxOfficeManager.Order == lOrder)
-                        .Subscribe(pArgs =>
+                // de regels die de kassa nog niet kende (historie, andere voorstellingen) en de bezoeker komen van de server:
+                // dan de transactie en zijn bezoeker tonen
+                Observable.FromEvent(pHandler => BoxOfficeManager.OrderChanged += pHandler, pHandler => BoxOfficeManager.OrderChanged -= pHandler).Take(1)
+                    .Where(pArgs => BoxOfficeManager.Order == lOrder)
+                    .Subscribe(pArgs =>
+                    {
+                        if (lOrder.Visitor != null)
                         {
-                            if (lOrder.Visitor != null)
-                            {
-                                BoxOfficeManager.CurrentSelectedVisitor = lOrder.Visitor;
-                                ucVisitor.LoadVisitor(lOrder.Visitor);
-                            }
-                            BindVisitorView();
-                            BindOrderDetailView();
-                        });
-                }
+                            BoxOfficeManager.CurrentSelectedVisitor = lOrder.Visitor;
+                            ucVisitor.LoadVisitor(lOrder.Visitor);
+                        }
+                        BindVisitorView();
+                        BindOrderDetailView();
+                    });
 
                 if (BoxOfficeManager.Order == null)
                 {
@@ -918,6 +916,15 @@ namespace BoxOffice.SL.Views
         private void BindOrderTicketlistView()
         {
             btnAddOrderDetail.IsEnabled = BoxOfficeManager.CurrentSelectedTicketType != null || BoxOfficeManager.CurrentSelectedShopProduct != null;
+        }
+
+        /// <summary>
+        /// De gekozen capaciteitsgroep filtert de kaartsoorten
+        /// </summary>
+        private void DoSelectionChangedOnCmbCapGroupFilter()
+        {
+            CmbCapGroupFilterSelectionChanged(cmbCapGroupFilter, null);
+            OnBindTicketTypesView(cmbCapGroupFilter, EventArgs.Empty);
         }
 
         /// <summary>
