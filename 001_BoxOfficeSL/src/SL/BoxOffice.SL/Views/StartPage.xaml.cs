@@ -359,7 +359,7 @@ namespace BoxOffice.SL.Views
         private void BindActionsAndEvents()
         {
             _loadingManager = new LoadingManager(this);
-            BoxOfficeManager.OrderChanged += () => { if (BoxOfficeManager.Order != null && BoxOfficeManager.Order.OrderDetails != DgOrderDetails.ItemsSource) BindOrderDetailView(); }; // de regels van een opgehaalde transactie komen later binnen
+            BoxOfficeManager.OrderChanged += () => { if (BoxOfficeManager.Order != null) BindOrderDetailView(); }; // ook de regels van een opgehaalde transactie, die later binnenkomen
             dgTicketTypes.SelectionChanged += delegate(object sender, Telerik.Windows.Controls.SelectionChangeEventArgs e)
             {
                 if (dgTicketTypes.SelectedItem != null)
