@@ -85,6 +85,24 @@ namespace BoxOffice.Tests
         }
 
         [Fact]
+        public void ACinevilleVisitIsDeregisteredBeforeItsTicketIsBookedBack()
+        {
+            var lProgram = ProgramSession.Start();
+            lProgram.LogIn();
+            lProgram.Do("key tabControlMainLeft F4", "select dgShows 0", "wait", "select dgTicketTypes 1", "click btnAddOrderDetail", "wait", "click btnOrderItems", "wait",
+                "click OKButton", "click OKButton", "type dgCards[0].tbCardId CV4001", "click dgCards[0].btnRegister", "wait", "click OKButton", "wait");
+            lProgram.Do("key tabControlMainLeft F9", "wait", "select _dgOrderHistory 0", "wait",
+                "check DgOrderDetails[0].chkDetailItem", "click btnBookBackOrderItems", "check rbQuestion0", "click OKButton", "wait", "click OKButton", "wait");
+            Assert.Contains("Aanmelden Cineville passen", lProgram.Screen);
+            Assert.Equal(TransactieStatus.Verkocht, Lines(lProgram, 1).Single().OrderStatus);
+
+            lProgram.Do("click dgCards[0].btnRegister", "wait", "click OKButton", "wait");
+
+            Assert.Equal(TransactieStatus.Returned, Lines(lProgram, 1).Single().OrderStatus);
+            Assert.False(lProgram.Server.RegisterVisit(DallaNex.SharedLogic.GiftCards.GiftCardKind.Cineville, "CV4001", "101").HasError);
+        }
+
+        [Fact]
         public void AnAccountWithoutTheBookbackRoleCannotBookBack()
         {
             var lProgram = ProgramSession.Start();
