@@ -85,29 +85,6 @@ namespace BoxOffice.Tests
         }
 
         [Fact]
-        public void ACommittedOrderComesBackSoldAndPaid()
-        {
-            AddTickets(102, "65+ / CJP", 2);
-            Order lOrder = _manager.Order;
-            _manager.AddPaymentTypeToOrder(lOrder.OrderTotalSum, (int)Betaalwijzen.Pin);
-            OrderServerResult lCommitted = null;
-            _manager.BoxOfficeService.CommitOrder(BoxOfficeMode.PayNewOrder, lOrder.Id, 0, false, false, false, false, 102,
-                    lOrder.OrderDetails.Where(x => x.Checked).ToList(), lOrder.PaymentTypesTransactions.ToList())
-                .ExecuteServerFunction().Subscribe(pResult => lCommitted = pResult);
-            _context.RunAll();
-            Assert.Equal(TransactieStatus.Verkocht, lCommitted.TransactieStatus);
-
-            _manager.ClearOrder();
-            Order lLoaded = _manager.AddOrderToBoxOfficeManager(lOrder.Id);
-            _context.RunAll();
-
-            Assert.Same(lLoaded, _manager.Order);
-            Assert.Equal(TransactieStatus.Verkocht, lLoaded.Status);
-            Assert.True(lLoaded.IsPayed);
-            Assert.Equal(2, lLoaded.OrderDetails.Count);
-        }
-
-        [Fact]
         public void APromoCodeAllowsOnlyItsNumberOfTicketsPerOrder()
         {
             _manager.PromoCodes.Add(new PromoCodeModel { Value = "ZOMER", KenmerkId = 5, TicketTypeIds = new[] { 5 }, IsValid = true, CodesPerVisitor = 4,

@@ -71,7 +71,7 @@ namespace BoxOffice.Tests
 
             lProgram.Do("click btnReportProblem", "click OKButton");
             Assert.Contains("Beschrijf eerst het probleem.", lProgram.Screen);
-            Assert.Empty(Mails().Where(x => x.Contains("UserProblem")));
+            Assert.DoesNotContain(Mails(), x => x.Contains("UserProblem"));
             lProgram.Do("click OKButton", "type tbProblem De bonprinter snijdt niet af.", "click OKButton");
 
             var lMail = Assert.Single(Mails());
