@@ -632,8 +632,8 @@ namespace BoxOffice.SL.Views
                 this.HidePlaceholderAndShowWholeRightPartOfWorkArea();
 
                 var lOrder = BoxOfficeManager.AddOrderToBoxOfficeManager(pOrderId);
-                // de regels die de kassa nog niet kende (historie, andere voorstellingen) en de bezoeker komen van de server:
-                // dan de transactie en zijn bezoeker tonen
+                // de bezoeker komt met de regels die de kassa nog niet kende van de server (de regels zelf toont de
+                // OrderChanged-koppeling uit BindActionsAndEvents): dan de bezoeker tonen
                 Observable.FromEvent(pHandler => BoxOfficeManager.OrderChanged += pHandler, pHandler => BoxOfficeManager.OrderChanged -= pHandler).Take(1)
                     .Where(pArgs => BoxOfficeManager.Order == lOrder)
                     .Subscribe(pArgs =>
@@ -644,7 +644,6 @@ namespace BoxOffice.SL.Views
                             ucVisitor.LoadVisitor(lOrder.Visitor);
                         }
                         BindVisitorView();
-                        BindOrderDetailView();
                     });
 
                 if (BoxOfficeManager.Order == null)
