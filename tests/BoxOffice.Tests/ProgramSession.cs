@@ -52,7 +52,7 @@ namespace BoxOffice.Tests
         {
             Do("type _tbMemberName " + pMember, "type _pbMemberPassword " + pMemberPassword, "click _btnLoginMember", "wait",
                "select _cmbBoxOffices " + pBoxOffice, "type _tbUserName " + pUser, "type _pbPassword " + pPassword, "click _btnLogin", "wait");
-            if (Host.Windows.Any(w => w.Title == "Selecteer printer")) Do("click CancelButton");
+            if (Host.Windows.Any(w => ElementTree.DescendantsAndSelf(w.Content).OfType<BoxOffice.SL.Views.UcPrintConfiguration>().Any())) Do("click CancelButton");
             return Screen;
         }
 

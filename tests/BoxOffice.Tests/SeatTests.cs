@@ -27,7 +27,7 @@ namespace BoxOffice.Tests
             lProgram.Do("click btnAddOrderDetail", "wait");
             Assert.Equal(new[] { "8-1", "8-2", "8-3" }, SeatsOf(lProgram, "m"));
 
-            lProgram.Do("click btnOrderItems", "wait", "drag 48_156 66_156");
+            lProgram.Do("click btnOrderItems", "wait", "key tabControlMainLeft F5", "wait", "drag 48_156 66_156");
 
             Assert.Equal(new[] { "8-1", "8-2", "8-3" }, SeatsOf(lProgram, "1"));
             Assert.Contains("Transactie:", lProgram.Screen);
@@ -70,7 +70,7 @@ namespace BoxOffice.Tests
             Assert.Equal(new[] { "8-1", "8-2" }, SeatsOf(lProgram, "r"));
 
             lProgram.Do("type tbSearch Jansen", "key tbSearch Enter", "wait", "click _dgAvailOrdersToBeCollected[0].1", "wait",
-                        "click btnRefreshMap", "wait", "click btnSeatsRemoveReservation", "wait");
+                        "key tabControlMainLeft F5", "wait", "click btnRefreshMap", "wait", "click btnSeatsRemoveReservation", "wait");
 
             Assert.Empty(SeatsOf(lProgram, "r"));
         }

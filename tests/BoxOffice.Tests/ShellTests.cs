@@ -31,6 +31,19 @@ namespace BoxOffice.Tests
         }
 
         [Fact]
+        public void AfterLoggingOutAndInAgainTheNotificationsStillShow()
+        {
+            var lProgram = ProgramSession.Start();
+            lProgram.LogIn();
+            lProgram.Do("click _btnLogout", "wait");
+            lProgram.LogIn("beheer", "beheer123");
+
+            lProgram.Do("key tabControlMainLeft F4", "select dgShows 0", "wait", "select dgTicketTypes 0", "type tbCount 0", "click btnAddOrderDetail");
+
+            Assert.Contains("Geef een aantal op", lProgram.Screen);
+        }
+
+        [Fact]
         public void TheConnectionStatusShowsWhenTheServerIsGone()
         {
             var lProgram = ProgramSession.Start();

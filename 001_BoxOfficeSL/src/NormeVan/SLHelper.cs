@@ -64,7 +64,6 @@ namespace NormeVan
             var lPopIn = new PopInBase();
             var lWindow = new RadWindow
             {
-                Header = pControl.Title,
                 Content = lPopIn,
                 CanClose = true,
                 SizeToContent = windowSizeToContainerChange || pWidth < 0 || pHeight < 0,
@@ -94,6 +93,7 @@ namespace NormeVan
             };
 
             pControl.DoInits();
+            lWindow.Header = pControl.Title;
             lWindow.Show();
             pControl.LoadData();
             pControl.AfterShow();

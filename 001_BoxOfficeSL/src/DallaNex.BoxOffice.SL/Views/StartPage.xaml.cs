@@ -25,6 +25,7 @@ namespace BoxOffice.SL.Views
     {
         private Action<ShowFilter, Boolean> _reloadShowList;
         private IObservable<Boolean> _showSelectionChangedFilterObservable;
+        private bool _showReselected;
         private ucSeriePossibilities _ucSeriePossibilty;
         public UCGiftCard UCWalletUnitGiftCard;
         public UCGiftCard UCWalletGiftCard;
@@ -65,7 +66,11 @@ namespace BoxOffice.SL.Views
             dgShows.SelectionChanged += (sender, args) => 
             {
                 args.Handled = true;
-                DoSelectSelectedShowIfValidated(dgShows.SelectedItem as NormeVan.Show);
+                var lShow = dgShows.SelectedItem as NormeVan.Show;
+                // de gekozen voorstelling opnieuw geselecteerd (na het herladen van de lijst) is geen nieuwe keuze: de zaal gaat er niet voor open
+                _showReselected = lShow != null && !BoxOfficeManager.CurrentShowIsProductType && BoxOfficeManager.CurrentSelectedShow != null && lShow.Id == BoxOfficeManager.CurrentSelectedShow.Id;
+                DoSelectSelectedShowIfValidated(lShow);
+                _showReselected = false;
             };
 
             // triggere alleen param maar hoeft niet gebruikt te worden

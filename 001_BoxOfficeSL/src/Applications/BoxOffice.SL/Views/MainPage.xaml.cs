@@ -46,7 +46,6 @@ namespace BoxOffice.SL.Views
             ServerService.OnServerExecuteError = (pMessage, pNotificationType) => SLHelper.ShowSimpleMessage(pMessage, true);
             ServerService.OnServerExecuteCommunicationException = () => ShowConnection(true);
 
-            Singletons.NotificationManagerInstance.OnSubSystemNotification = ShowNotification;
             _printManager.WatchDogPrinter.OnPrinterStatusChange = pStatus =>
                 Dispatcher.BeginInvoke(() => Singletons.NotificationManagerInstance.PushNotificationQueue(pStatus, string.Format("Printer {0}: {1}", _printManager.PrinterTypeName, pStatus)));
             _connectionWatchdog.OnAvailabilityNetworkStatusProblem = pStatus => SetConnectionStatus();
@@ -107,6 +106,8 @@ namespace BoxOffice.SL.Views
             _workArea.Visibility = Visibility.Collapsed;
             _loginPanel.Visibility = Visibility.Visible;
             _accountPanel.Visibility = Visibility.Collapsed;
+            // een herstart maakt een nieuwe NotificationManager (Singletons.RecreateGlobals)
+            Singletons.NotificationManagerInstance.OnSubSystemNotification = ShowNotification;
 
             // na een herstart gelden de instellingen zoals ze nu opgeslagen zijn (verbinding, update)
             ConfigurationManager = new ConfigurationManager();

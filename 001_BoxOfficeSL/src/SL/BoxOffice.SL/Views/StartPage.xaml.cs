@@ -526,7 +526,7 @@ namespace BoxOffice.SL.Views
                 }
             });
 
-            _showSelectionChangedFilterObservable = Observable.Throttle(_setCurrentSelectedShow, TimeSpan.FromMilliseconds(200), Scheduler.CurrentThread)
+            _showSelectionChangedFilterObservable = Observable.Throttle(_setCurrentSelectedShow.Where(x => !_showReselected), TimeSpan.FromMilliseconds(200), Scheduler.CurrentThread)
                 .Select(x => true);
 
             _showSelectionChangedFilterObservable.Subscribe(x =>

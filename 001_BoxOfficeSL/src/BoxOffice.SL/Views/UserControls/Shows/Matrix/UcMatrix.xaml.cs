@@ -40,6 +40,8 @@ namespace BoxOffice.SL.Views {
                 // Another day: its shows come into the matrix
                 var lOtherDay = _selectedDay != DateTime.MinValue && _selectedDay != value;
                 _selectedDay = value;
+                tbDayofWeekName.Content = value.ToString("dddd");
+                dpToday.SelectedDate = value;
                 if (lOtherDay) ReloadAndCallBind();
             }
         }

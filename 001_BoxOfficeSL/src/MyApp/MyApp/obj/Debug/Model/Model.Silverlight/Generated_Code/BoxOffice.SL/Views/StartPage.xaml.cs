@@ -267,6 +267,7 @@ namespace BoxOffice.SL.Views
 
         private void BindFilterView()
         {
+            this._cmbFilter.Items.Clear();
             if (BoxOfficeManager.Genres != null)
             {
                 BoxOfficeManager.Genres.Insert(0, new GenreSL()
