@@ -207,6 +207,14 @@ namespace BoxOffice.Server
             bool lWaitingList = !lCollect && lPayments.Any(x => x.PaymentTypeId == (int)Betaalwijzen.Wachtlijst);
             List<StoredLine> lToPay = lIncluded.Where(x => x.Detail.OrderStatus == TransactieStatus.Gekozen || x.Detail.OrderStatus == TransactieStatus.w
                 || (x.Detail.OrderStatus == TransactieStatus.Gereserveerd && !lOrder.IsPayed)).ToList();
+            // een op de regel gewijzigde prijs geldt alleen voor wie prijzen mag wijzigen; anders de eigen prijs
+            if (_account != null && _account.Roles.Contains(Rollen.ChangePriceOfTicket))
+            {
+                foreach (StoredLine lLine in lToPay)
+                {
+                    lLine.Detail.SalePrice = pIncludedOrderDetails.First(x => x.OrderItemId == lLine.Detail.OrderItemId).SalePrice;
+                }
+            }
             decimal lTotal = lToPay.Sum(x => x.Detail.SalePrice);
             if ((lReservation || lWaitingList) && lOrder.VisitorId <= 0)
             {
@@ -521,7 +529,7 @@ namespace BoxOffice.Server
                     lLine == null ? "Regel niet gevonden." : "Een afgerekende regel kan niet meer worden gewijzigd.");
             }
             SeedTicketType lType = FindTicketType(pTicketTypeId);
-            if (pIsTicket && lType != null && lType.TicketTypeId != lLine.Detail.TicketTypeId)
+            if (lType != null && lType.TicketTypeId != lLine.Detail.TicketTypeId)
             {
                 lLine.Detail.TicketTypeId = lType.TicketTypeId;
                 lLine.Detail.TicketTypeName = lType.Name;
@@ -529,7 +537,7 @@ namespace BoxOffice.Server
                 lLine.Detail.VAT = lType.Tax;
                 lLine.CapacityGroupId = lType.CapacityGroupId;
             }
-            else if (!pIsTicket)
+            if (!pIsTicket)
             {
                 lLine.Detail.SalePrice = pSalePrice;
             }

@@ -19,6 +19,7 @@ namespace BoxOffice.Tests
         private static int _port = 8300;
         private readonly QueueContext _context;
         private readonly BoxOfficeManager _manager;
+        private readonly BoxOfficeServer _server = new BoxOfficeServer();
         private readonly List<string> _notifications = new List<string>();
 
         public BoxOfficeManagerTests()
@@ -30,7 +31,7 @@ namespace BoxOffice.Tests
             ServerService.OnServerExecuteCommunicationException = () => { };
             _context = QueueContext.Install();
             InProcessServices.BaseAddress = new Uri("http://localhost:" + Interlocked.Increment(ref _port) + "/");
-            InProcessServices.Register(InProcessServices.BaseAddress, new BoxOfficeServer());
+            InProcessServices.Register(InProcessServices.BaseAddress, _server);
             Singletons.BoxOfficeManagerInstance = null;
             Singletons.RecreateGlobals();
             Singletons.NotificationManagerInstance.OnSubSystemNotification = pItem => _notifications.Add(pItem.Message);
@@ -66,6 +67,21 @@ namespace BoxOffice.Tests
             Assert.Equal(3, _manager.CurrentSelectedShow.CapacitiesAvailable.Single(x => x.RankId == 1 && x.CapacityGroupId == 1).Locked);
             Assert.Null(_manager.AddOrderItem(_manager.MaxOrder(), null));
             Assert.Contains(_notifications, x => x.Contains("maximaal"));
+        }
+
+        [Fact]
+        public void ATicketTypesCacheEntryThatIsRemovedIsAskedOfTheServerAgain()
+        {
+            _manager.CurrentSelectedShow = _manager.Shows.Single(x => x.Id == 101);
+            _context.RunAll();
+            var lCapacities = _server.GetCapacities(101).Capacities;
+            lCapacities.Single(x => x.RankId == 1 && x.CapacityGroupId == 1).Count = 70;
+            _server.SetCapacities(101, lCapacities);
+
+            _manager.Cache.Remove(_manager.Cache.Keys.Single());
+            _context.RunAll();
+
+            Assert.Equal("Bes: 70", _manager.TicketTypes.Single(x => x.Name == "Normaal").FormattedCapacity);
         }
 
         [Fact]

@@ -51,7 +51,7 @@ namespace BoxOffice.Tests
         {
             var lProgram = StartWithTickets(1);
             PayWithBioscoopbon(lProgram, Bioscoopbon);
-            lProgram.Do("check dgCards[0].cbActivated", "click OKButton", "click CancelButton", "click OKButton", "wait");
+            lProgram.Do("check dgCards[0].cbActivated", "click OKButton", "click OKButton", "wait");
             Assert.Equal(25m, Balance(lProgram, GiftCardKind.BioscoopBon, Bioscoopbon));
 
             lProgram.Do("click btnOrderItems", "wait");
@@ -78,7 +78,7 @@ namespace BoxOffice.Tests
         {
             var lProgram = StartWithTickets(3);
             PayWithBioscoopbon(lProgram, Bioscoopbon);
-            lProgram.Do("check dgCards[0].cbActivated", "click OKButton", "click CancelButton");
+            lProgram.Do("check dgCards[0].cbActivated", "click OKButton");
             Assert.Contains("Contant", lProgram.Screen);
             Assert.Contains("€ 9,50", lProgram.Screen);
 

@@ -194,6 +194,8 @@ namespace NormeVan
                     _currentSelectedShow = value;
                     _currentSelectedRank = null;
                 }
+                // wat er nog beschikbaar is, kan sinds de vorige keuze veranderd zijn: de geladen kaartsoorten vervallen
+                Cache = new TicketTypesCache { Emptied = LoadTicketTypes };
                 LoadShowStatus();
             }
         }
@@ -255,7 +257,7 @@ namespace NormeVan
         /// <summary>
         /// Geladen kaartsoorten per voorstelling, bezoeker, rang, passen en actiecodes
         /// </summary>
-        public Dictionary<string, TicketTypesServerResult> Cache { get; private set; }
+        public TicketTypesCache Cache { get; private set; }
 
         public void ClearCache()
         {
@@ -415,7 +417,11 @@ namespace NormeVan
             get { return _order; }
             set
             {
+                if (_order != null)
+                    _order.TotalsChanged -= RaiseOrderChanged;
                 _order = value;
+                if (_order != null)
+                    _order.TotalsChanged += RaiseOrderChanged;
                 RaiseOrderChanged();
             }
         }
@@ -584,7 +590,7 @@ namespace NormeVan
         {
             TaskCompletionSource<OrderDetail> lCompletion = new TaskCompletionSource<OrderDetail>();
             BoxOfficeService.UpdateTicketType(pOrderDetail.OrderId, pOrderDetail.OrderItemId, pOrderDetail.TicketTypeId, pOrderDetail.SalePrice, 0m,
-                    pOrderDetail.ExternalType, pOrderDetail.ExternalRef1, pOrderDetail.ExternalRef2, !pOrderDetail.IsProduct)
+                    pOrderDetail.ExternalType, pOrderDetail.ExternalRef1, pOrderDetail.ExternalRef2, false)
                 .ExecuteServerFunction(true).Subscribe(pResult =>
                 {
                     if (!pResult.HasError && pResult.OrderDetail != null && Order != null && Order.OrderDetails != null)
@@ -755,7 +761,7 @@ namespace NormeVan
             TicketCategories = null;
             AvailableOrdersForCurrentShow = null;
             OrderPaymentsTypes = new ObservableCollection<OrderPayment>();
-            Cache = new Dictionary<string, TicketTypesServerResult>();
+            Cache = new TicketTypesCache { Emptied = LoadTicketTypes };
             PromoCodes = new List<PromoCodeModel>();
             LastPromoCodeAdded = null;
 
@@ -764,6 +770,27 @@ namespace NormeVan
             CinevilleCardItems = new ObservableCollection<CardItem>();
             InterSolveItems = new ObservableCollection<CardItem>();
             InterSolveMuseaCardItems = new ObservableCollection<CardItem>();
+        }
+    }
+
+    /// <summary>
+    /// De geladen kaartsoorten per sleutel; wat eruit gehaald of gewist wordt, vraagt de kassa opnieuw aan de server
+    /// </summary>
+    public class TicketTypesCache : Dictionary<string, TicketTypesServerResult>
+    {
+        public Action Emptied;
+
+        public new bool Remove(string pKey)
+        {
+            bool lRemoved = base.Remove(pKey);
+            Emptied();
+            return lRemoved;
+        }
+
+        public new void Clear()
+        {
+            base.Clear();
+            Emptied();
         }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.ComponentModel;
 using System.Linq;
 using BoxOffice.Model;
 using DallaNex.BL.Enums;
@@ -54,9 +55,29 @@ namespace NormeVan
                         lDetail.Checked = lKnownDetail != null ? lKnownDetail.Checked : lDetail.Checked || lDetail.OrderStatus == TransactieStatus.Gekozen;
                     }
                 }
+                if (_orderDetails != null)
+                    foreach (OrderDetail lDetail in _orderDetails)
+                        lDetail.PropertyChanged -= OrderDetailPropertyChanged;
                 _orderDetails = value;
+                if (_orderDetails != null)
+                    foreach (OrderDetail lDetail in _orderDetails)
+                        lDetail.PropertyChanged += OrderDetailPropertyChanged;
                 CalcTotals();
             }
+        }
+
+        /// <summary>
+        /// Het totaal is veranderd doordat de prijs van een regel is gewijzigd
+        /// </summary>
+        public event Action TotalsChanged;
+
+        private void OrderDetailPropertyChanged(object pSender, PropertyChangedEventArgs pArgs)
+        {
+            if (pArgs.PropertyName != "SalePrice")
+                return;
+            CalcTotals();
+            if (TotalsChanged != null)
+                TotalsChanged();
         }
 
         /// <summary>
