@@ -206,7 +206,7 @@ namespace BoxOffice.Server
             bool lReservation = !lCollect && lPayments.Any(x => x.PaymentTypeId == (int)Betaalwijzen.Reservering);
             bool lWaitingList = !lCollect && lPayments.Any(x => x.PaymentTypeId == (int)Betaalwijzen.Wachtlijst);
             List<StoredLine> lToPay = lIncluded.Where(x => x.Detail.OrderStatus == TransactieStatus.Gekozen || x.Detail.OrderStatus == TransactieStatus.w
-                || (x.Detail.OrderStatus == TransactieStatus.Gereserveerd && !lOrder.IsPayed)).ToList();
+                || (x.Detail.OrderStatus == TransactieStatus.Gereserveerd && !x.IsPayed)).ToList();
             // een op de regel gewijzigde prijs geldt alleen voor wie prijzen mag wijzigen; anders de eigen prijs
             if (_account != null && _account.Roles.Contains(Rollen.ChangePriceOfTicket))
             {
@@ -263,6 +263,7 @@ namespace BoxOffice.Server
             if (!lReservation && !lWaitingList && lToPay.Count > 0)
             {
                 lOrder.IsPayed = !lPayments.Any(x => x.PaymentTypeId == (int)Betaalwijzen.OpRekening);
+                lToPay.ForEach(x => x.IsPayed = lOrder.IsPayed);
             }
             if (!lReservation && !lWaitingList)
             {
@@ -411,7 +412,7 @@ namespace BoxOffice.Server
                 return Refuse(new OrderBookbackServerResult(), NotificationType.Error, lOrder == null ? "Transactie niet gevonden." : "Geen regels om terug te boeken.");
             }
             List<StoredLine> lPaid = lLines.Where(x => x.Detail.OrderStatus == TransactieStatus.Verkocht || x.Detail.OrderStatus == TransactieStatus.Ticket_ingenomen
-                || (x.Detail.OrderStatus == TransactieStatus.Gereserveerd && lOrder.IsPayed)).ToList();
+                || (x.Detail.OrderStatus == TransactieStatus.Gereserveerd && x.IsPayed)).ToList();
             StoredOrder lBookback = null;
             if (lPaid.Count > 0)
             {
@@ -428,7 +429,7 @@ namespace BoxOffice.Server
                     lDetail.SalePrice = -lLine.Detail.SalePrice;
                     lDetail.OrderStatus = TransactieStatus.Returned;
                     lDetail.OrderDateTime = lBookback.Created;
-                    lBookback.Lines.Add(new StoredLine { Detail = lDetail, CapacityGroupId = lLine.CapacityGroupId, Locked = DateTime.Now });
+                    lBookback.Lines.Add(new StoredLine { Detail = lDetail, CapacityGroupId = lLine.CapacityGroupId, Locked = DateTime.Now, IsPayed = true });
                 }
                 lBookback.Payments.Add(new OrderPayment { PaymentTypeId = pPaymentTypeId, Amount = -lPaid.Sum(x => x.Detail.SalePrice) });
             }
@@ -564,6 +565,7 @@ namespace BoxOffice.Server
             foreach (StoredOrder lOrder in lOrders)
             {
                 lOrder.IsPayed = true;
+                lOrder.Lines.ForEach(x => x.IsPayed = true);
             }
             return Done(new SetOrdersPaidServerResult(), NotificationType.Information, string.Format("{0} transactie(s) op betaald gezet.", lOrders.Count));
         }
@@ -769,6 +771,8 @@ namespace BoxOffice.Server
         {
             StoredLine lFirst = pOrder.Lines.FirstOrDefault(x => !x.Detail.IsProduct) ?? pOrder.Lines.First();
             SeedShow lShow = FindShow(lFirst.Detail.ShowId);
+            // vervallen regels (reserveringen of wachtlijst verwijderd) tellen niet meer mee
+            List<StoredLine> lCounted = pOrder.Lines.Where(x => x.Detail.OrderStatus != TransactieStatus.l && x.Detail.OrderStatus != TransactieStatus.x).ToList();
             return new OrderSummary
             {
                 Id = pOrder.Id,
@@ -776,8 +780,8 @@ namespace BoxOffice.Server
                 OrderDateTime = pOrder.Created,
                 VisitorId = pOrder.VisitorId,
                 AccountNameSold = pOrder.AccountName,
-                Count = pOrder.Lines.Sum(x => x.Detail.Count),
-                TotalPrice = pOrder.Lines.Sum(x => x.Detail.SalePrice),
+                Count = lCounted.Sum(x => x.Detail.Count),
+                TotalPrice = lCounted.Sum(x => x.Detail.SalePrice),
                 Status = OrderStatus(pOrder),
                 PaymentTypeName = string.Join(", ", pOrder.Payments.Select(x => _seed.PaymentTypes.Where(y => y.PaymentType.Id == x.PaymentTypeId).Select(y => y.PaymentType.Name).FirstOrDefault()).Distinct()),
                 ShowId = lFirst.Detail.ShowId,
@@ -812,7 +816,7 @@ namespace BoxOffice.Server
             OrderDetail lDetail = Copy(pLine.Detail);
             Visitor lVisitor = _seed.Visitors.FirstOrDefault(x => x.Id == pOrder.VisitorId);
             lDetail.VistorId = pOrder.VisitorId;
-            lDetail.OrderIsPayed = pOrder.IsPayed;
+            lDetail.OrderIsPayed = pLine.IsPayed;
             lDetail.Note = pOrder.Note;
             if (lVisitor != null)
             {

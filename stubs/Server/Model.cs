@@ -44,6 +44,8 @@ namespace BoxOffice.Server
         public int CapacityGroupId;
         public bool CountsCapacity;
         public DateTime Locked;
+        /// <summary>Betaald: afgerekend, niet op rekening (een deels afgehaalde reservering houdt onbetaalde regels)</summary>
+        public bool IsPayed;
     }
 
     /// <summary>Een geblokkeerde stoel van een voorstelling, verplaatst naar een capaciteitsgroep</summary>

@@ -38,7 +38,7 @@ namespace BoxOffice.Tests
             lProgram.Do("click BtnOrderNote", "type tbOrderNote Rolstoel bij rij 3", "click OKButton", "wait");
             Assert.Equal("Rolstoel bij rij 3", lProgram.Server.GetOrderDetails(1).Note);
 
-            lProgram.Do("click chkAllDetailItems", "click chkAllDetailItems", "type numSelectFirstCount 1", "click Eerste aantal selecteren");
+            lProgram.Do("click chkAllDetailItems", "type numSelectFirstCount 1", "click Eerste aantal selecteren");
             Assert.Equal("€ 11,50", lProgram.Text("lblTotaal"));
             lProgram.Do("click btnDeleteOrderItems", "answer yes", "wait");
 
@@ -72,7 +72,7 @@ namespace BoxOffice.Tests
             Sell(lProgram, 2);
             lProgram.Do("key tabControlMainLeft F9", "wait", "select _dgOrderHistory 0", "wait");
 
-            lProgram.Do("check DgOrderDetails[1].chkDetailItem", "click btnBookBackOrderItems", "check rbQuestion0", "click OKButton", "wait");
+            lProgram.Do("uncheck DgOrderDetails[0].chkDetailItem", "click btnBookBackOrderItems", "check rbQuestion0", "click OKButton", "wait");
             Assert.False(lProgram.Find<RadComboBox>("cmbBoxOffices").IsEnabled);
             lProgram.Do("select cmbPaymentType 1", "click OKButton", "wait");
 

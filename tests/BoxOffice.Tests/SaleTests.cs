@@ -167,34 +167,50 @@ namespace BoxOffice.Tests
             Assert.Empty(lProgram.Server.GetPaymentTypes(1).PaymentTypes);
         }
 
+        /// <summary>Loads the reservation of the first show from the collecting list (F7).</summary>
+        private static void LoadFromTheCollectingList(ProgramSession pProgram)
+        {
+            pProgram.Do("key tabControlMainLeft F7", "wait", "click dgToBeCollected[0].Button", "wait");
+        }
+
         [Fact]
-        public void ACollectedReservationIsLoadedIntoTheSaleAndSold()
+        public void ALoadedOrderGetsTheModeOfItsStateAndCollectingTakesItsTickets()
         {
             var lProgram = ProgramSession.Start();
             lProgram.LogIn();
             ReserveTwoTickets(lProgram);
 
-            lProgram.Do("click OKButton", "key tabControlMainLeft F7", "wait", "click dgToBeCollected[0].Button", "wait");
-            Assert.Equal("€ 23,00", lProgram.Text("lblTotaal"));
-            lProgram.Do("click btnOrderItems", "wait");
+            lProgram.Do("click OKButton");
+            LoadFromTheCollectingList(lProgram);
+            Assert.Equal("Af te halen kaarten.  Nog niet betaald.", lProgram.Text("lblBoxOfficeModus"));
+            Assert.DoesNotContain("btnOrderItems", lProgram.Screen);
+            lProgram.Do("click btnDoTakePartialOrder", "wait", "key tabControlMainLeft F9", "wait", "select _dgOrderHistory 0", "wait");
 
-            Assert.All(lProgram.Server.GetOrderDetails(1).OrderDetails, x => Assert.Equal(TransactieStatus.Verkocht, x.OrderStatus));
+            Assert.Equal("Onderstaande kaarten zijn afgehaald.", lProgram.Text("lblBoxOfficeModus"));
+            Assert.All(lProgram.Server.GetOrderDetails(1).OrderDetails, x => Assert.Equal(TransactieStatus.Ticket_ingenomen, x.OrderStatus));
             Assert.Equal(23.00m, lProgram.Server.GetPaymentTypes(1).PaymentTypes.Sum(x => x.Amount));
         }
 
         [Fact]
-        public void APartialPickupSellsTheCheckedTicketsAndKeepsTheRestReserved()
+        public void APartialPickupPaysTheCheckedTicketsAndTheRestIsPaidWhenItIsCollected()
         {
             var lProgram = ProgramSession.Start();
             lProgram.LogIn();
             ReserveTwoTickets(lProgram);
-            lProgram.Do("click OKButton", "key tabControlMainLeft F7", "wait", "click dgToBeCollected[0].Button", "wait");
+            lProgram.Do("click OKButton");
+            LoadFromTheCollectingList(lProgram);
 
             lProgram.Do("uncheck DgOrderDetails[1].CheckBox", "click btnDoTakePartialOrder", "wait");
-
-            Assert.Equal(new[] { TransactieStatus.Verkocht, TransactieStatus.Gereserveerd },
+            Assert.Equal(new[] { TransactieStatus.Ticket_ingenomen, TransactieStatus.Gereserveerd },
                          lProgram.Server.GetOrderDetails(1).OrderDetails.OrderBy(x => x.OrderItemId).Select(x => x.OrderStatus));
             Assert.Equal(11.50m, lProgram.Server.GetPaymentTypes(1).PaymentTypes.Sum(x => x.Amount));
+
+            LoadFromTheCollectingList(lProgram);
+            Assert.Equal("€ 11,50", lProgram.Text("lblTotaal"));
+            lProgram.Do("click btnDoTakePartialOrder", "wait");
+
+            Assert.Equal(23.00m, lProgram.Server.GetPaymentTypes(1).PaymentTypes.Sum(x => x.Amount));
+            Assert.Equal(23.00m, lProgram.Server.GetOrderHistory(null, 0, 0, null, null).OrderHistory.Single().TotalPrice);
         }
 
         [Fact]

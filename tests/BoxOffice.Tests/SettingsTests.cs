@@ -116,7 +116,7 @@ namespace BoxOffice.Tests
             var lProgram = ProgramSession.Start(lHome);
             lProgram.LogIn();
             Assert.Equal("Verbonden (lokale server)", lProgram.Text("_lblConnectionStatus"));
-            lProgram.Do("key tabControlMainLeft F4", "select dgShows 0", "wait", "select dgTicketTypes 0", "click btnAddOrderDetail", "wait");
+            lProgram.Do("type tbSearch Jansen", "key tbSearch Enter", "wait", "click _dgFoundVisitors[0].Selecteer", "wait", "key tabControlMainLeft F4", "select dgShows 0", "wait", "select dgTicketTypes 0", "click btnAddOrderDetail", "wait");
 
             lProgram.Do("check cbSendMail");
 

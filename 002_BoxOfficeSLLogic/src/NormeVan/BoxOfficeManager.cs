@@ -558,14 +558,14 @@ namespace NormeVan
                     Order = null;
                     return;
                 }
-                // de regels die de kassa al toont blijven (met hun vinkje); de andere regels van de server komen erbij
-                List<OrderDetail> lShownDetails = lOrder.OrderDetails;
-                foreach (OrderDetail lDetail in (pResult.OrderDetails ?? new List<OrderDetail>()).Where(x => !lShownDetails.Any(y => y.OrderItemId == x.OrderItemId)))
+                // de regels van de server vervangen die de kassa al toont (die houden hun vinkje, tenzij ze afgehaald of teruggeboekt zijn)
+                foreach (OrderDetail lDetail in pResult.OrderDetails ?? new List<OrderDetail>())
                 {
-                    lDetail.Checked = lDetail.OrderStatus == TransactieStatus.Gekozen;
-                    lShownDetails.Add(lDetail);
+                    OrderDetail lShown = lOrder.OrderDetails.FirstOrDefault(x => x.OrderItemId == lDetail.OrderItemId);
+                    if (lShown != null)
+                        lShown.Checked = lShown.Checked && lDetail.BookedBackIn == 0 && !lDetail.TicketTaken;
                 }
-                lOrder.OrderDetails = lShownDetails;
+                lOrder.OrderDetails = pResult.OrderDetails ?? new List<OrderDetail>();
                 lOrder.Note = pResult.Note;
                 if (lOrder.OrderDetails != null && lOrder.OrderDetails.Any())
                     lOrder.OrderCreationDate = lOrder.OrderDetails.Min(x => x.OrderDateTime);

@@ -100,7 +100,7 @@ namespace NormeVan
                 if (OrderDetails.Any(x => x.OrderStatus == TransactieStatus.Gekozen))
                     return TransactieStatus.Gekozen;
                 // gereserveerde regels: een reservering
-                if (OrderDetails.First().OrderStatus == TransactieStatus.Gereserveerd)
+                if (OrderDetails.Any(x => x.OrderStatus == TransactieStatus.Gereserveerd))
                     return TransactieStatus.Reservation;
                 return OrderDetails.First().OrderStatus;
             }

@@ -27,7 +27,6 @@ namespace DallaNex.BL.Enums
         ResumeTransaction = 8,
         Assigned = 20,
         IniState,
-        PayNewOrder,
         PayOrder,
         PayReservation,
         TakeTickets,
@@ -45,6 +44,7 @@ namespace DallaNex.BL.Enums
         SellTickets,
         OpenOrderForFullPayment,
         ReservationPaymentDropped,
-        ZitplaatsDefinitief
+        ZitplaatsDefinitief,
+        PayNewOrder = New
     }
 }

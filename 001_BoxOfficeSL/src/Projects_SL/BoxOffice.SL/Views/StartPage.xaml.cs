@@ -534,6 +534,10 @@ namespace BoxOffice.SL.Views
             {
                 case TransactieStatus.New:
                 case TransactieStatus.Booked:
+                case TransactieStatus.Reservation:
+                case TransactieStatus.Verkocht:
+                case TransactieStatus.Ticket_ingenomen:
+                case TransactieStatus.Returned:
                     var detailCount = BoxOfficeManager.Order.OrderDetails.Count;
                     var bookBackCount = BoxOfficeManager.Order.OrderDetails.Count(x => x.BookedBackIn != 0);
                     var negativeCount = BoxOfficeManager.Order.OrderDetails.Count(x => x.Count < 0);
@@ -542,34 +546,34 @@ namespace BoxOffice.SL.Views
 
                     if (detailCount == negativeCount)
                     {
-                        result = BoxOfficeMode.OrderBooking;
+                        result = BoxOfficeMode.SoldBackOrder;
                     }
                     else if (detailCount == bookBackCount)
                     {
-                        result = BoxOfficeMode.OrderBackOut; // terugboeken
+                        result = BoxOfficeMode.OrderIsRefunded; // terugboeken
                     }
                     else if ((bookBackCount > 0) && ticketsNotTaken > 0) // some items have been booked back out
                     {
-                        result = BoxOfficeMode.OrderBackoutEntrancePass;
+                        result = BoxOfficeMode.TakeTicketsAndReservations;
                     }
                     else if ((detailCount > 0) && (ticketsNotTaken > 0))
                     {
-                        result = BoxOfficeMode.Schedule;
+                        result = BoxOfficeMode.TakeTickets;
                     }
                     else
                     {
-                        result = BoxOfficeMode.OrderSelling;
+                        result = BoxOfficeMode.PaidOutTickets;
                     }
                     break;
                 case TransactieStatus.Sold:
                 case TransactieStatus.PartialPickUp:
-                    result = BoxOfficeManager.Order.OrderDetails[0].TicketTaken ? BoxOfficeMode.pickup : BoxOfficeMode.pickupValidate;
+                    result = BoxOfficeManager.Order.OrderDetails[0].TicketTaken ? BoxOfficeMode.PaidOutTickets : BoxOfficeMode.TakeTickets;
                     break;
                 case TransactieStatus.Error:
                     result = BoxOfficeManager.CurrentSelectedVisitor != null ? BoxOfficeMode.SellTickets : BoxOfficeMode.None;
                     break;
-                case TransactieStatus.Returned:
-                    result = BoxOfficeMode.None;
+                case TransactieStatus.Gekozen:
+                    result = BoxOfficeMode.PayNewOrder;
                     break;
             }
             CurrentBoxOfficeMode = result;

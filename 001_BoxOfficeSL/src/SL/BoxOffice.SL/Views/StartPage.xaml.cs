@@ -631,20 +631,7 @@ namespace BoxOffice.SL.Views
             {
                 this.HidePlaceholderAndShowWholeRightPartOfWorkArea();
 
-                var lOrder = BoxOfficeManager.AddOrderToBoxOfficeManager(pOrderId);
-                // de bezoeker komt met de regels die de kassa nog niet kende van de server (de regels zelf toont de
-                // OrderChanged-koppeling uit BindActionsAndEvents): dan de bezoeker tonen
-                Observable.FromEvent(pHandler => BoxOfficeManager.OrderChanged += pHandler, pHandler => BoxOfficeManager.OrderChanged -= pHandler).Take(1)
-                    .Where(pArgs => BoxOfficeManager.Order == lOrder)
-                    .Subscribe(pArgs =>
-                    {
-                        if (lOrder.Visitor != null)
-                        {
-                            BoxOfficeManager.CurrentSelectedVisitor = lOrder.Visitor;
-                            ucVisitor.LoadVisitor(lOrder.Visitor);
-                        }
-                        BindVisitorView();
-                    });
+                ShowVisitorWhenOrderIsIn(BoxOfficeManager.AddOrderToBoxOfficeManager(pOrderId));
 
                 if (BoxOfficeManager.Order == null)
                 {
@@ -783,14 +770,7 @@ namespace BoxOffice.SL.Views
                         this.DoCmbPaymentTypesOnSelectionChanged();
                     }
 
-                    if (BoxOfficeManager.Order != null)
-                    {
-                        if (BoxOfficeManager.Order.Visitor != null)
-                        {
-                            BoxOfficeManager.CurrentSelectedVisitor = BoxOfficeManager.Order.Visitor;
-                            ucVisitor.LoadVisitor(BoxOfficeManager.Order.Visitor);
-                        }
-                    }
+                    ShowVisitorWhenOrderIsIn(order);
 
                     cbPrintAddress.IsChecked = false;
 
@@ -807,6 +787,25 @@ namespace BoxOffice.SL.Views
                 });
                 SLHelper.ShowWindow(OpenForm);
             };
+        }
+
+        /// <summary>
+        /// De bezoeker van een opgehaalde transactie komt met de regels van de server (de regels zelf toont de
+        /// OrderChanged-koppeling uit BindActionsAndEvents): dan de bezoeker tonen
+        /// </summary>
+        private void ShowVisitorWhenOrderIsIn(NormeVan.Order pOrder)
+        {
+            Observable.FromEvent(pHandler => BoxOfficeManager.OrderChanged += pHandler, pHandler => BoxOfficeManager.OrderChanged -= pHandler).Take(1)
+                .Where(pArgs => BoxOfficeManager.Order == pOrder)
+                .Subscribe(pArgs =>
+                {
+                    if (pOrder.Visitor != null)
+                    {
+                        BoxOfficeManager.CurrentSelectedVisitor = pOrder.Visitor;
+                        ucVisitor.LoadVisitor(pOrder.Visitor);
+                    }
+                    BindVisitorView();
+                });
         }
 
         private void RefreshShows()

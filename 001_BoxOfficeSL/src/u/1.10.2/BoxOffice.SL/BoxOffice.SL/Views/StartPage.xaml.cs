@@ -171,6 +171,8 @@ namespace BoxOffice.SL.Views
                 ).ExecuteServerFunction().Subscribe(pE =>
                 {
                     SLHelper.ShowWindow(new UCBookBackSummary(pE, pE.IsOrderFullyDeleted, pE.RightToLeftPrinting ?? false, true));
+                    // daarna de transactie zoals de server ze nu heeft
+                    LoadOrderItems.OnNext(BoxOfficeManager.Order.Id);
 
                     if (pE.AllTicketsDeletedOnCurrentShow)
                     {
