@@ -40,6 +40,19 @@ namespace BoxOffice.Tests
         }
 
         [Fact]
+        public void TheVisitorFormFollowsTheVisitorOfTheSale()
+        {
+            var lProgram = ProgramSession.Start();
+            lProgram.LogIn();
+            lProgram.Do("type tbSearch Berg", "key tbSearch Enter", "wait", "click _dgFoundVisitors[0].Selecteer", "wait", "key tabControlMainLeft F8", "wait");
+            Assert.Equal("Berg", lProgram.Text("Lastname"));
+
+            lProgram.Do("type tbSearch LP000123", "key tbSearch Enter", "wait");
+
+            Assert.Equal("Jansen", lProgram.Text("Lastname"));
+        }
+
+        [Fact]
         public void AnEditedEmailAndInterestAreSaved()
         {
             var lProgram = WithJansenSelected();

@@ -177,7 +177,12 @@ namespace NormeVan
             {
                 return;
             }
-            var lPassEdit = new UCPassExtension { PassId = Helper.SafeConvertToInt(pSender.CommandParameter) };
+            // opgeslagen: de bezoeker opnieuw laden, zodat zijn passen de nieuwe gegevens tonen
+            var lPassEdit = new UCPassExtension
+            {
+                PassId = Helper.SafeConvertToInt(pSender.CommandParameter),
+                PassSaved = () => StartPage.SelectVisitor.OnNext(Singletons.BoxOfficeManagerInstance.CurrentSelectedVisitor.Id)
+            };
             lPassEdit.ShowWindow(-1, -1, true);
         }
 

@@ -509,6 +509,7 @@ namespace BoxOffice.SL.Views
                 DoCmbPaymentTypesOnSelectionChanged();
             }
             BindVisitorView();
+            ucVisitor.LoadVisitor(BoxOfficeManager.CurrentSelectedVisitor);
 
         }
         #region VIEWS AND HELPERS
