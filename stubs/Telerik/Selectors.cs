@@ -27,7 +27,6 @@ namespace Telerik.Windows.Controls
             new PropertyMetadata(string.Empty, (d, e) => ((RadComboBox)d).OnTextChanged((string)e.NewValue)));
 
         private bool _syncingText;
-        private bool _choosing;
 
         /// <summary>The text shown: the display text of the selected item; setting it selects the item showing that text
         /// (an empty text clears the selection).</summary>
@@ -62,8 +61,8 @@ namespace Telerik.Windows.Controls
             Text = SelectedItem == null ? string.Empty : TextOf(SelectedItem);
             _syncingText = false;
             // The selection a bound SelectedValue gives a combo that had none (a row's combo being filled in) is where it
-            // starts, not a choice: Telerik raises SelectionChanged for the choices that follow.
-            if (e.RemovedItems.Count == 0 && !_choosing && GetBindingExpression(SelectedValueProperty) != null) return;
+            // starts, not a choice (made with the drop-down open): Telerik raises SelectionChanged for the choices that follow.
+            if (e.RemovedItems.Count == 0 && !IsDropDownOpen && GetBindingExpression(SelectedValueProperty) != null) return;
             SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(e.RemovedItems, e.AddedItems) { Source = this });
         }
 
@@ -76,9 +75,7 @@ namespace Telerik.Windows.Controls
         {
             if (!IsEnabled) return false;
             IsDropDownOpen = true;
-            _choosing = true;
             var done = base.HostSelect(index);
-            _choosing = false;
             IsDropDownOpen = false;
             return done;
         }

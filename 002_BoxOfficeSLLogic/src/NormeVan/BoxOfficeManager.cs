@@ -283,7 +283,7 @@ namespace NormeVan
         }
 
         /// <summary>
-        /// Haalt de toestand van de gekozen voorstelling op (rangen, vakken, capaciteiten) en, als ze nog niet geladen zijn, haar kaartsoorten
+        /// Haalt de toestand van de gekozen voorstelling op (rangen, vakken, capaciteiten) en haar kaartsoorten (de keuze heeft de cache geleegd)
         /// </summary>
         private void LoadShowStatus()
         {
@@ -291,10 +291,9 @@ namespace NormeVan
             if (lShow == null || BoxOfficeService == null)
                 return;
             string lCacheKey = TicketTypesCacheKey(0);
-            bool lFetchTicketTypes = !Cache.ContainsKey(lCacheKey);
             bool lHasRanks = Singletons.MemberInstance != null && Singletons.MemberInstance.HasRanks;
             int lVisitorId = CurrentSelectedVisitor == null ? 0 : CurrentSelectedVisitor.Id;
-            BoxOfficeService.GetShowStatus(lShow.Id, lHasRanks, lFetchTicketTypes, lVisitorId, PromoCodesQueries.GetPromoKenmerkIds(this))
+            BoxOfficeService.GetShowStatus(lShow.Id, lHasRanks, true, lVisitorId, PromoCodesQueries.GetPromoKenmerkIds(this))
                 .ExecuteServerFunction(false).Subscribe(pResult =>
                 {
                     if (pResult.HasError)
@@ -302,16 +301,8 @@ namespace NormeVan
                     lShow.Ranks = pResult.Ranks;
                     lShow.Sections = pResult.Sections;
                     lShow.CapacitiesAvailable = pResult.CapacitiesAvailable;
-                    TicketTypesServerResult lTicketTypes;
-                    if (lFetchTicketTypes)
-                    {
-                        lTicketTypes = new TicketTypesServerResult { TicketTypes = pResult.TicketTypes, TicketCategories = pResult.TicketCategories };
-                        Cache[lCacheKey] = lTicketTypes;
-                    }
-                    else if (!Cache.TryGetValue(lCacheKey, out lTicketTypes))
-                    {
-                        return;
-                    }
+                    TicketTypesServerResult lTicketTypes = new TicketTypesServerResult { TicketTypes = pResult.TicketTypes, TicketCategories = pResult.TicketCategories };
+                    Cache[lCacheKey] = lTicketTypes;
                     ApplyTicketTypes(lShow, lTicketTypes);
                 });
         }
