@@ -820,7 +820,7 @@ namespace BoxOffice.Server
             lDetail.Note = pOrder.Note;
             if (lVisitor != null)
             {
-                lDetail.VisitorName = string.Join(" ", new[] { lVisitor.Firstname, lVisitor.Infix, lVisitor.Lastname }.Where(x => !string.IsNullOrWhiteSpace(x)));
+                lDetail.VisitorName = FullName(lVisitor);
                 lDetail.VisitorEmail = lVisitor.Email;
                 lDetail.VisitorZip = lVisitor.Zipcode;
                 lDetail.VisitorHouseNumber = lVisitor.Housenumber;

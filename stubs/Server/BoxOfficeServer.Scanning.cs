@@ -72,7 +72,7 @@ namespace BoxOffice.Server
                 Card = new { CardTypeName = pLine.Detail.TicketTypeName, ValidFrom = lShow.Start.Date, ValidTo = lShow.Start.AddMinutes(lShow.Minutes) },
                 Act = new { Name = lShow.Title, Location = HallName(lShow), DoorsOpen = lShow.Start.AddMinutes(-lShow.PreShow), DoorsClosed = lShow.Start.AddMinutes(lShow.Minutes) },
                 Seating = new { Section = pLine.Detail.RoommapSection, Category = pLine.Detail.RankName, Row = pLine.Detail.RoommapRow, Seat = pLine.Detail.RoommapSeat },
-                BuyerName = lVisitor == null ? null : string.Join(" ", new[] { lVisitor.Firstname, lVisitor.Infix, lVisitor.Lastname }.Where(x => !string.IsNullOrWhiteSpace(x))),
+                BuyerName = lVisitor == null ? null : FullName(lVisitor),
                 TicketTypeName = pLine.Detail.TicketTypeName,
                 ScanTime = pScanTime
             };

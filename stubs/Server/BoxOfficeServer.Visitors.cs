@@ -146,10 +146,16 @@ namespace BoxOffice.Server
             {
                 _seed.Member.Name,
                 pKind,
-                string.Join(" ", new[] { lVisitor.Firstname, lVisitor.Infix, lVisitor.Lastname }.Where(x => !string.IsNullOrWhiteSpace(x))),
+                FullName(lVisitor),
                 "Barcode: " + (pPass.Pass.BarcodePreChars ?? string.Empty) + pPass.Pass.Barcode,
                 pPass.Pass.NoExpirationDate ? "Geldig: onbeperkt" : string.Format("Geldig van {0:dd-MM-yyyy} tot {1:dd-MM-yyyy}", pPass.Pass.ValidFrom, pPass.Pass.ValidTo)
             };
+        }
+
+        /// <summary>Voornaam, tussenvoegsel en achternaam van de bezoeker, voor zover ingevuld</summary>
+        private static string FullName(Visitor pVisitor)
+        {
+            return string.Join(" ", new[] { pVisitor.Firstname, pVisitor.Infix, pVisitor.Lastname }.Where(x => !string.IsNullOrWhiteSpace(x)));
         }
 
         public AddressLookUpServerResult GetAddressLookup(string pPostalcode, string pHouseNumber, string pCountryId)
