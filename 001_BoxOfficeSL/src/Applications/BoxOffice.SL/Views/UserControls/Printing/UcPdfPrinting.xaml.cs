@@ -115,7 +115,8 @@ namespace BoxOffice.SL.Views
 
             _document = pDocument;
             _documentName = pDocumentName;
-            pdfViewer.DocumentSource.Loaded += ((s, e) =>
+            var _documentSource = new PdfDocumentSource(new MemoryStream(pDocument));
+            _documentSource.Loaded += ((s, e) =>
             {
                 _outputStream.Close();
                 if (pdfViewer.Document != null)
@@ -132,7 +133,7 @@ namespace BoxOffice.SL.Views
                 }
             });
 
-            pdfViewer.DocumentSource = new PdfDocumentSource(new MemoryStream(pDocument));
+            pdfViewer.DocumentSource = _documentSource;
         }
 
         private void SaveClick(object sender, RoutedEventArgs e)
