@@ -28,6 +28,7 @@ namespace NormeVan.Views
 
             t.Tick += delegate(object pSender, EventArgs pArgs)
             {
+                t.Stop();
                 System.Threading.Thread.Sleep(5000);
             };
             t.Start();
