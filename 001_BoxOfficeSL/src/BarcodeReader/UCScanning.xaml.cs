@@ -111,11 +111,15 @@ namespace BoxOffice.SL.Views
                     var channelString =
                         "http://barcodeservice.example/api/barcode/" + pBarcodeString + "?m=" + _member + "&d=" + "BoxOffice";
 
-                    var response = httpClient.GetAsync(channelString).Result;
-
                 try 
                 { 
+                    var response = httpClient.GetAsync(channelString).Result;
+                    response.EnsureSuccessStatusCode();
                     lScanResult = JsonConvert.DeserializeObject<ScannerResult>(response.Content.ReadAsStringAsync().Result);
+                    if (lScanResult == null)
+                    {
+                        throw new InvalidOperationException();
+                    }
                 } catch {
                     HidePreviousTicketStatus();
 
