@@ -463,6 +463,7 @@ namespace BoxOffice.SL.Views
                     if (pEventArgs.DialogResult == true)
                     {
                         ConvertVisitorEntityToPocoAndBindViews(pE);
+                        _ticketTypesRefreshLoad.OnNext(null);
                     }
                 };
                 RadWindow.Confirm(dialogParams);
