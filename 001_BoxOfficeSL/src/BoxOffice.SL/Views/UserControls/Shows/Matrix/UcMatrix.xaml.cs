@@ -515,16 +515,18 @@ namespace BoxOffice.SL.Views {
             }
 
             double orgGridScrollViewerVerticalOffset = gridScrollViewer.VerticalOffset;
-            new Task(() =>
+            var offsetTimer = new DispatcherTimer { Interval = TimeSpan.FromMilliseconds(5) };
+            offsetTimer.Tick += (pTimerSender, pTimerArgs) =>
             {
-                while (gridScrollViewer.VerticalOffset == orgGridScrollViewerVerticalOffset)
-                    Thread.Sleep(5);
+                if (gridScrollViewer.VerticalOffset == orgGridScrollViewerVerticalOffset)
+                    return;
+                offsetTimer.Stop();
                 
                 v_scroll_offset = gridScrollViewer.VerticalOffset;
 
-                Deployment.Current.Dispatcher.BeginInvoke(() =>
-                    LocationScrollViewer.ScrollToVerticalOffset(gridScrollViewer.VerticalOffset));
-            }).Start();
+                LocationScrollViewer.ScrollToVerticalOffset(gridScrollViewer.VerticalOffset);
+            };
+            offsetTimer.Start();
         }
 
         #endregion
