@@ -280,6 +280,7 @@ namespace BoxOffice.SL.Views
         public void StartAndShowCamera()
         {
             // camera
+            CloseDownAndHideCamera();
             CameraCanvas.Children.Add(new UcCamera(_currentVisitorClient));
             CameraCanvas.Visibility = Visibility.Visible;
         }
