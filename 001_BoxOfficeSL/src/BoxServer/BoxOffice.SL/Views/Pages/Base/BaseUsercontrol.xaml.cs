@@ -75,7 +75,8 @@ namespace BoxOffice.SL.Views
 			set
 			{
 				_helpUrlString = value;
-				PopInBaseInstance.brdHelp.Visibility = Visibility.Collapsed;
+				if (PopInBaseInstance != null)
+					PopInBaseInstance.brdHelp.Visibility = Visibility.Collapsed;
 
 				if (string.IsNullOrWhiteSpace(value) == false)
 				{
