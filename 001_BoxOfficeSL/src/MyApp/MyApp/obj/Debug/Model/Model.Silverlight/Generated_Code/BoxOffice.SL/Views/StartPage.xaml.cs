@@ -113,9 +113,9 @@ namespace BoxOffice.SL.Views
             {
                 if (dgTicketTypes.Items.Count > 0)
                 {
-                    if (dgTicketTypes.SelectedItem != null)
+                    if (dgTicketTypes.SelectedItem == null)
                     {
-                        BoxOfficeManager.CurrentSelectedTicketType = BoxOfficeManager.CurrentSelectedShow.TicketTypes[0];
+                        BoxOfficeManager.CurrentSelectedTicketType = dgTicketTypes.Items[0] as TicketType;
                         dgTicketTypes.SelectedItem = BoxOfficeManager.CurrentSelectedTicketType;
                     }
                 }
