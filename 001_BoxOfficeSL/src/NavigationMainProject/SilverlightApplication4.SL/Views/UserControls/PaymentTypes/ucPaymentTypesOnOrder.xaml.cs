@@ -84,7 +84,7 @@ namespace BoxOffice.SL.Views
                 NormeVan.SLHelper.ShowSimpleMessage("Er zijn maximaal 5 verschillende betaalwijzen toegestaan.");
                 return;
             }
-            int payMeth = StartPaymentTypeId != 0 ? StartPaymentTypeId : GetNotYetUsedPaymentTypeId();
+            int payMeth = StartPaymentTypeId != 0 && !BoxOfficeManager.Order.PaymentTypesTransactions.Any(x => x.PaymentTypeId == StartPaymentTypeId) ? StartPaymentTypeId : GetNotYetUsedPaymentTypeId();
             if (payMeth == -1) return;
             var op = new OrderPayment() { PaymentTypeId = payMeth, Amount = BoxOfficeManager.Order.OrderTotalSum - BoxOfficeManager.Order.TotalInPaymenttypes() };
             BoxOfficeManager.Order.PaymentTypesTransactions.Add(op);
