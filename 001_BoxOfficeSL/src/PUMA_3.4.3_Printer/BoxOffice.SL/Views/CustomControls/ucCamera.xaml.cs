@@ -172,7 +172,7 @@ namespace BoxOffice.SL.Views
             Int32 fakebaseX = 0;
             Int32 fakebaseY = 0;
             fakebaseX = Convert.ToInt32(pos_x * rescale);
-            fakebaseY = Convert.ToInt32(pos_y + 15 / rescale);
+            fakebaseY = Convert.ToInt32((pos_y + 15) * rescale);
 
             var wbInit = new Image { Source = e.Result };
 
@@ -198,9 +198,16 @@ namespace BoxOffice.SL.Views
             byte[] ba;
             using (Stream myStream = ImageUploader.JpgEncoder.Encode(new_wb, (Byte)85))
             {
-                Int32 myStreamLength = new_wb.Pixels.Length;
+                Int32 myStreamLength = (Int32)(myStream.Length - myStream.Position);
                 ba = new byte[myStreamLength];
-                myStream.Read(ba, 0, myStreamLength);
+                Int32 offset = 0;
+                while (offset < myStreamLength)
+                {
+                    Int32 read = myStream.Read(ba, offset, myStreamLength - offset);
+                    if (read <= 0)
+                        break;
+                    offset += read;
+                }
                 myStream.Close();
             }
 
