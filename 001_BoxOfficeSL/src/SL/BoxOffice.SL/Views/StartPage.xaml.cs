@@ -586,6 +586,11 @@ namespace BoxOffice.SL.Views
                         BoxOfficeManager.UpdateOrderDetails(pDetail1).ContinueWith(pX => this.Dispatcher.AfterBegunInvoke(() =>
                         {
                             _loadingManager.HideLoading();
+                            if (pX.IsFaulted || pX.IsCanceled || pX.Result == null)
+                            {
+                                SLHelper.ShowSimpleMessage("Orderdetail kon niet aangepast worden");
+                                return;
+                            }
                             this.PushStandardNotification("Orderdetail is aangepast.", NotificationType.Success);
 
                             ResetBoxOffice(false);
@@ -774,7 +779,7 @@ namespace BoxOffice.SL.Views
 
                     cbPrintAddress.IsChecked = false;
 
-                    if (BoxOfficeManager.CurrentSelectedPaymentType.IsOrderAddressSuitable && BoxOfficeManager.Order.HasAddress)
+                    if (BoxOfficeManager.CurrentSelectedPaymentType != null && BoxOfficeManager.CurrentSelectedPaymentType.IsOrderAddressSuitable && BoxOfficeManager.Order.HasAddress)
                         this.cbPrintAddress.IsChecked = true;
 
                     HidePlaceholderAndShowWholeRightPartOfWorkArea(false);
