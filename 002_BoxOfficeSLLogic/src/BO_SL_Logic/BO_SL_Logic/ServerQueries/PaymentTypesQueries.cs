@@ -34,13 +34,13 @@ namespace NormeVan
 				return;
 			if (pAmount < 0.01m)
 				return;
-			OrderPayment _orderPayment = pBoxOfficeManager.Order.PaymentTypesTransactions.FirstOrDefault((x) => x.PaymentTypeId == pPaymentTypeId);
+			OrderPayment _orderPayment = pBoxOfficeManager.Order.PaymentTypesTransactions.FirstOrDefault((x) => x.PaymentTypeId == pPaymentTypeId && (x.ExtraInfo ?? "") == (pExtraInfo ?? ""));
 			if (_orderPayment != null)
 			{
 				_orderPayment.Amount = _orderPayment.Amount + pAmount;
 				return;
 			}
-			_orderPayment = new OrderPayment { Amount = pAmount, PaymentTypeId = pPaymentTypeId };
+			_orderPayment = new OrderPayment { Amount = pAmount, PaymentTypeId = pPaymentTypeId, ExtraInfo = pExtraInfo };
 			pBoxOfficeManager.Order.PaymentTypesTransactions.Add(_orderPayment);
 		}
 	}
