@@ -47,7 +47,7 @@ namespace NormeVan
 							_Result.MarkErrorAsHandled();
 							return;
 						}
-						else if (_Result.Value == null)
+						else if (_Result.Error == null)
 						{
 							OnServerExecuteError(Helper.SessionTimeoutMessage, NotificationType.ErrorPopup);
 							_Result.MarkErrorAsHandled();
