@@ -101,28 +101,45 @@ namespace NormeVan {
                 return result;
             }
             set {
-                if (value != null && value.Count > 0) {
-                    this.SetValueFromKey(LAN_SERVER_ADDRESS_1, value[0].IpAddress);
-                    this.SetValueFromKey(LAN_SERVER_NAME_1, value[0].Name);
+                if (value != null) {
+                    if (value.Count > 0) {
+                        this.SetValueFromKey(LAN_SERVER_ADDRESS_1, value[0].IpAddress);
+                        this.SetValueFromKey(LAN_SERVER_NAME_1, value[0].Name);
+                    } else {
+                        this.SetValueFromKey(LAN_SERVER_ADDRESS_1, String.Empty);
+                        this.SetValueFromKey(LAN_SERVER_NAME_1, String.Empty);
+                    }
 
                     if (value.Count > 1) {
                         this.SetValueFromKey(LAN_SERVER_ADDRESS_2, value[1].IpAddress);
                         this.SetValueFromKey(LAN_SERVER_NAME_2, value[1].Name);
+                    } else {
+                        this.SetValueFromKey(LAN_SERVER_ADDRESS_2, String.Empty);
+                        this.SetValueFromKey(LAN_SERVER_NAME_2, String.Empty);
                     }
 
                     if (value.Count > 2) {
                         this.SetValueFromKey(LAN_SERVER_ADDRESS_3, value[2].IpAddress);
                         this.SetValueFromKey(LAN_SERVER_NAME_3, value[2].Name);
+                    } else {
+                        this.SetValueFromKey(LAN_SERVER_ADDRESS_3, String.Empty);
+                        this.SetValueFromKey(LAN_SERVER_NAME_3, String.Empty);
                     }
 
                     if (value.Count > 3) {
                         this.SetValueFromKey(LAN_SERVER_ADDRESS_4, value[3].IpAddress);
                         this.SetValueFromKey(LAN_SERVER_NAME_4, value[3].Name);
+                    } else {
+                        this.SetValueFromKey(LAN_SERVER_ADDRESS_4, String.Empty);
+                        this.SetValueFromKey(LAN_SERVER_NAME_4, String.Empty);
                     }
 
                     if (value.Count > 4) {
                         this.SetValueFromKey(LAN_SERVER_ADDRESS_5, value[4].IpAddress);
                         this.SetValueFromKey(LAN_SERVER_NAME_5, value[4].Name);
+                    } else {
+                        this.SetValueFromKey(LAN_SERVER_ADDRESS_5, String.Empty);
+                        this.SetValueFromKey(LAN_SERVER_NAME_5, String.Empty);
                     }
                 }
             }
