@@ -303,7 +303,10 @@ namespace NormeVan
                     lShow.CapacitiesAvailable = pResult.CapacitiesAvailable;
                     TicketTypesServerResult lTicketTypes = new TicketTypesServerResult { TicketTypes = pResult.TicketTypes, TicketCategories = pResult.TicketCategories };
                     Cache[lCacheKey] = lTicketTypes;
-                    ApplyTicketTypes(lShow, lTicketTypes);
+                    if (lShow == CurrentSelectedShow && CurrentSelectedRank != null)
+                        LoadTicketTypes();
+                    else
+                        ApplyTicketTypes(lShow, lTicketTypes);
                 });
         }
 
