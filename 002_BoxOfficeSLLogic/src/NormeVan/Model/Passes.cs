@@ -77,7 +77,7 @@ namespace NormeVan.Model
 
         public bool IsCinevillePas
         {
-            get { return BarcodePreChars.ToLower().StartsWith("cp$"); }
+            get { return BarcodePreChars != null && BarcodePreChars.ToLower().StartsWith("cp$"); }
         }
 
         public Passes()
