@@ -139,6 +139,10 @@ namespace NormeVan
 
                                 if (pActionNext != null)
                                     pActionNext(pResult);
+                            }, pException =>
+                            {
+                                if (pActionNext != null)
+                                    pActionNext(pResult);
                             });
                     else if (pActionNext != null)
                         pActionNext(pResult);
