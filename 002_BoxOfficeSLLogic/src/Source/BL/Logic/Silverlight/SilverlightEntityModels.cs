@@ -452,7 +452,12 @@ namespace NormeVan
 
         public Show DeepCopy()
         {
-            return (Show)MemberwiseClone();
+            var copy = (Show)MemberwiseClone();
+            copy._ranks = this._ranks == null ? null : new List<Rank>(this._ranks);
+            copy._sections = this._sections == null ? null : new List<Section>(this._sections);
+            copy._ticketTypes = this._ticketTypes == null ? null : new List<TicketType>(this._ticketTypes);
+            copy._capacitiesAvailable = this._capacitiesAvailable == null ? null : new List<CapacityAvailable>(this._capacitiesAvailable);
+            return copy;
         }
 
         #endregion
