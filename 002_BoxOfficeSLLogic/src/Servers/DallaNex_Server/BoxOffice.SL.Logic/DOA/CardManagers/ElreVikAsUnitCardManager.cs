@@ -203,6 +203,10 @@ namespace NormeVan
                         if (pActionNext != null)
                             pActionNext(pResult);
                     }
+                }, pException =>
+                {
+                    if (pActionNext != null)
+                        pActionNext(new GiftCardBalanceServerResult { HasError = true, Message = pException.Message });
                 });
         }
 

@@ -126,6 +126,10 @@ namespace NormeVan
                 {
                     if (pActionNext != null)
                         pActionNext(pResult);
+                }, pException =>
+                {
+                    if (pActionNext != null)
+                        pActionNext(new GiftCardBalanceServerResult { HasError = true, Message = pException.Message });
                 });
         }
 
