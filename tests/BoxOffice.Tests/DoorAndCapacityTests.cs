@@ -43,6 +43,11 @@ namespace BoxOffice.Tests
             Scan(lProgram, "12345");
 
             Assert.Equal("Barcode is onbekend.", lProgram.Text("_lblStatusTitle"));
+
+            // the service does not know the address of a barcode with a slash: an error status, not a result
+            Scan(lProgram, "12/345");
+
+            Assert.Equal("Fout. Probeer het opnieuw", lProgram.Text("_lblStatusTitle"));
         }
 
         [Fact]

@@ -1,4 +1,5 @@
 using System;
+using System.ServiceModel.DomainServices.Client;
 using NormeVan;
 using NormeVan.DomainServiceBoxOffice;
 using Xunit;
@@ -24,6 +25,27 @@ namespace BoxOffice.Tests
 
             Assert.True(lCommunicationProblem);
             Assert.Null(lError);
+        }
+
+        [Fact]
+        public void AnOperationThatFailsOnTheServerReachesItsCallerAsAnError()
+        {
+            string lError = null;
+            Exception lForwarded = null;
+            ServerService.BeforeServerExecute = pShowMask => { };
+            ServerService.StartAfterServerExecute = () => { };
+            ServerService.OnServerExecuteError = (pMessage, pType) => lError = pMessage;
+            var lContext = QueueContext.Install();
+            var lAddress = new Uri("http://failing.invalid/NormeVan-DomainServiceBoxOffice-BoxOfficeDomainServices.svc");
+            InProcessServices.Register(lAddress, new object());
+
+            var lService = new BoxOfficeDomainServices(lAddress);
+            ServerService.ExecuteServerFunction(lService.KeepAlive()).Subscribe(pResult => { }, pEx => lForwarded = pEx);
+            lContext.RunAll();
+            InProcessServices.Unregister(lAddress);
+
+            Assert.Null(lError);
+            Assert.Contains("KeepAlive", lForwarded.Message);
         }
     }
 }
