@@ -7,7 +7,7 @@ using Xunit;
 
 namespace BoxOffice.Tests
 {
-    /// <summary>Selling bar (horeca) products (J24) in the bar box office.</summary>
+    /// <summary>Selling bar (horeca) products in the bar box office.</summary>
     public class BarTests
     {
         private const int Bar = 1;

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace BoxOffice.Tests
 {
-    /// <summary>Gift, voucher, wallet and strip cards (J14): selling a card, paying with it, Cineville visits at commit.</summary>
+    /// <summary>Gift, voucher, wallet and strip cards: selling a card, paying with it, Cineville visits at commit.</summary>
     public class CardTests
     {
         private const string Bioscoopbon = "6064365000000000012";

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace BoxOffice.Tests
 {
-    /// <summary>The printers (J7, J18) and the PIN terminal (J13).</summary>
+    /// <summary>The printers and the PIN terminal.</summary>
     public class DeviceTests
     {
         #region Printers

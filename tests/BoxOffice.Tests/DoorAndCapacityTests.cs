@@ -4,7 +4,7 @@ using Xunit;
 
 namespace BoxOffice.Tests
 {
-    /// <summary>Scanning tickets at the door (J25) and editing a show's capacities (J26).</summary>
+    /// <summary>Scanning tickets at the door and editing a show's capacities.</summary>
     public class DoorAndCapacityTests
     {
         private static ProgramSession FirstShowChosen(string pUser = "kassa", string pPassword = "kassa123")

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace BoxOffice.Tests
 {
-    /// <summary>Changing the open order (J23), booking an order back (J15), the last receipts and corrections (J22).</summary>
+    /// <summary>Changing the open order, booking an order back, the last receipts and corrections.</summary>
     public class OrderChangeTests
     {
         private const int KassaCafe = 3;

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace BoxOffice.Tests
 {
-    /// <summary>Selling and paying (J9, J11, J12) and collecting reservations (J16), as the cashier does it on the sale screen.</summary>
+    /// <summary>Selling, paying and collecting reservations, as the cashier does it on the sale screen.</summary>
     public class SaleTests
     {
         /// <summary>Two tickets "Normaal" (€ 11,50) of the first show in the list on the order.</summary>

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace BoxOffice.Tests
 {
-    /// <summary>The seat map (J10): picking, locking, freeing and blocking seats of "De Zee van Morgen" (show 101, row 8 is the Balkon).</summary>
+    /// <summary>The seat map: picking, locking, freeing and blocking seats of "De Zee van Morgen" (show 101, row 8 is the Balkon).</summary>
     public class SeatTests
     {
         private static ProgramSession SeatMapOfTheFirstShow(string pUser = "kassa", string pPassword = "kassa123")

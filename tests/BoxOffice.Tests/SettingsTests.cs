@@ -7,7 +7,7 @@ using Xunit;
 
 namespace BoxOffice.Tests
 {
-    /// <summary>Self-update (J2), crash and problem reports (J3), the server connection (J6), help and notifications (J27).</summary>
+    /// <summary>Self-update, crash and problem reports, the server connection, help and notifications.</summary>
     public class SettingsTests
     {
         private const string RestartPrompt = "Nieuwe versie DallaNex.";

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace BoxOffice.Tests
 {
-    /// <summary>The shell: logging in (J4), the connection watchdog (J5), choosing a show (J8).</summary>
+    /// <summary>The shell: logging in, the connection watchdog, choosing a show.</summary>
     public class ShellTests
     {
         [Fact]

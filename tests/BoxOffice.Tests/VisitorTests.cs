@@ -6,7 +6,7 @@ using Xunit;
 
 namespace BoxOffice.Tests
 {
-    /// <summary>Visitors: search (J17), the visitor of the sale (J19), create and edit with photo (J20), passes (J21), history (J22).</summary>
+    /// <summary>Visitors: search, the visitor of the sale, create and edit with photo, passes, history.</summary>
     public class VisitorTests
     {
         private static ProgramSession WithJansenSelected(string pUser = "kassa", string pPassword = "kassa123")
