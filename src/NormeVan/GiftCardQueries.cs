@@ -92,7 +92,7 @@ namespace NormeVan
             // eerst kijken of order wel bestaat, zo niet, dan gelijk terug
             if (pBoxOfficeManager.Order == null || pBoxOfficeManager.Order.OrderDetails.IsNullOrEmpty())
                 return false;
-            if (pBoxOfficeManager.CurrentSelectedPaymentType != null && pBoxOfficeManager.CurrentSelectedPaymentType.Id == 7)
+            if (pBoxOfficeManager.CurrentSelectedPaymentType != null && pBoxOfficeManager.CurrentSelectedPaymentType.Id == (int)Betaalwijzen.Reservering)
                 return false;
             // controleren of de cinema cards items in de order detail list wel bekend zijn
             if (pBoxOfficeManager.ElreVikCardUnitItems == null)
@@ -191,7 +191,7 @@ namespace NormeVan
                 return false;
 
             // als er gekozen is voor de overruled payment mode om de kaart te negeren, dan alles op nul zetten
-            if (pBoxOfficeManager.CurrentSelectedPaymentType != null && pBoxOfficeManager.CurrentSelectedPaymentType.Id == 7)
+            if (pBoxOfficeManager.CurrentSelectedPaymentType != null && pBoxOfficeManager.CurrentSelectedPaymentType.Id == (int)Betaalwijzen.Reservering)
                 return false;
 
             // controleren of de cinema cards items in de order detail list wel bekend zijn
@@ -361,7 +361,7 @@ namespace NormeVan
             // eerst kijken of cinema card gebruikt wordt, zo niet dan niets doen
             if (!Singletons.MemberInstance.HasCinevilleCard)
                 return false;
-            if (pBoxOfficeManager.CurrentSelectedPaymentType != null && pBoxOfficeManager.CurrentSelectedPaymentType.Id == 7)
+            if (pBoxOfficeManager.CurrentSelectedPaymentType != null && pBoxOfficeManager.CurrentSelectedPaymentType.Id == (int)Betaalwijzen.Reservering)
                 return false;
 
             // eerst kijken of order wel bestaat, zo niet, dan gelijk terug
@@ -457,7 +457,7 @@ namespace NormeVan
             if (!Singletons.MemberInstance.HasInterSolve)
                 return false;
 
-            if (pBoxOfficeManager.CurrentSelectedPaymentType != null && pBoxOfficeManager.CurrentSelectedPaymentType.Id == 7)
+            if (pBoxOfficeManager.CurrentSelectedPaymentType != null && pBoxOfficeManager.CurrentSelectedPaymentType.Id == (int)Betaalwijzen.Reservering)
                 return false;
 
             // eerst kijken of order wel bestaat, zo niet, dan gelijk terug
@@ -709,7 +709,7 @@ namespace NormeVan
             if (!Singletons.MemberInstance.HasInterSolve)
                 return false;
 
-            if (pBoxOfficeManager.CurrentSelectedPaymentType != null && pBoxOfficeManager.CurrentSelectedPaymentType.Id == 7)
+            if (pBoxOfficeManager.CurrentSelectedPaymentType != null && pBoxOfficeManager.CurrentSelectedPaymentType.Id == (int)Betaalwijzen.Reservering)
                 return false;
 
             // eerst kijken of order wel bestaat, zo niet, dan gelijk terug

@@ -167,7 +167,7 @@ namespace BoxOffice.SL.Views
                 //check BarRegisterModule is enable and ticket office type is restaurant if yes select ucBarProducts
                 if (Member.HasBarRegisterModule && BoxOfficeManager.CurrentSelectedBoxOffice.BoxOfficeType == BoxOfficeTypes.Restaurant)
                 {
-                    tabControlMainLeft.SelectedIndex = 4;
+                    tabControlMainLeft.SelectedIndex = (int) MainTabs.ProductDetail;
                     HidePlaceholderAndShowWholeRightPartOfWorkArea(false);
                 }
                 else
@@ -278,7 +278,7 @@ namespace BoxOffice.SL.Views
                         pKeyEventArgs.Handled = true;
                         return;
                     case Key.F11:
-                        SafeTabChange(4);
+                        SafeTabChange((int) MainTabs.ProductDetail);
                         pKeyEventArgs.Handled = true;
                         return;
                     case Key.F12:

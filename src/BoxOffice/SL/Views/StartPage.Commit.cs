@@ -505,7 +505,7 @@ namespace BoxOffice.SL.Views
                 else
                 {
                     // contant pinnen
-                    cmbPaymentTypes.SelectedItem = cmbPaymentTypes.Items.Cast<BoxOffice.Model.PaymentTypes>().Where(x => x.Id == 7).FirstOrDefault();
+                    cmbPaymentTypes.SelectedItem = cmbPaymentTypes.Items.Cast<BoxOffice.Model.PaymentTypes>().Where(x => x.Id == (int)Betaalwijzen.Reservering).FirstOrDefault();
                 }
                 DoCmbPaymentTypesOnSelectionChanged();
             }

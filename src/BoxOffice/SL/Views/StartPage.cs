@@ -198,13 +198,13 @@ namespace BoxOffice.SL.Views
     private bool PaymentTypeIsReservation()
     {
       return BoxOfficeManager.CurrentSelectedPaymentType != null &&
-             BoxOfficeManager.CurrentSelectedPaymentType.Id == 7;
+             BoxOfficeManager.CurrentSelectedPaymentType.Id == (int)Betaalwijzen.Reservering;
     }
 
     private bool PaymentTypeIsInvoice()
     {
       return BoxOfficeManager.CurrentSelectedPaymentType != null &&
-             BoxOfficeManager.CurrentSelectedPaymentType.Id == 8;
+             BoxOfficeManager.CurrentSelectedPaymentType.Id == (int)Betaalwijzen.OpRekening;
     }
 
     private void SetCheckBoxEmail(Visibility pVisible)

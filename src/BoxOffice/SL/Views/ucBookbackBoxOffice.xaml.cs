@@ -60,8 +60,8 @@ namespace BoxOffice.SL.Views
             if (Member == null) return;
             if (Member.BoxOffice().PaymentTypes == null) return;
 
-            var values = BoxOfficeManager.PaymentTypes.Where(x => x.Id != 7 &&
-                x.Id != 10 && 
+            var values = BoxOfficeManager.PaymentTypes.Where(x => x.Id != (int)Betaalwijzen.Reservering &&
+                x.Id != (int)Betaalwijzen.Wachtlijst && 
                 x.Id != -10 && 
                 x.IsInCurrentKassa);
 

@@ -280,7 +280,7 @@ namespace BoxOffice.SL.Views
         {
             get
             {
-                return NormeVan.Singletons.BoxOfficeManagerInstance.PaymentTypes.Where(x => x.IsInCurrentKassa && x.Id != 0 && x.Id != -10 && x.Id != 7 && x.Id != 8 && x.Id != 10 && x.Id != 4).ToList();
+                return NormeVan.Singletons.BoxOfficeManagerInstance.PaymentTypes.Where(x => x.IsInCurrentKassa && x.Id != 0 && x.Id != -10 && x.Id != (int)Betaalwijzen.Reservering && x.Id != (int)Betaalwijzen.OpRekening && x.Id != (int)Betaalwijzen.Wachtlijst && x.Id != (int)Betaalwijzen.Machtigen).ToList();
             }
         }
     }
