@@ -9,7 +9,6 @@ using System.Windows.Controls.Primitives;
 using System.Windows.Input;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
-using System.Windows.Threading;
 using BoxOffice.Model;
 using BoxOffice.Model.Pocos;
 using BoxOffice.SL;
@@ -295,11 +294,6 @@ namespace NormeVan
 
         #region Uitbreidingen van controls
 
-        extension(RadComboBox pComboBox)
-        {
-            public bool HasOpenDropDown => pComboBox.IsDropDownOpen;
-        }
-
         /// <summary>
         /// Kiest de betaalwijze van de transactie als die er maar één heeft
         /// </summary>
@@ -320,19 +314,6 @@ namespace NormeVan
         public static void ScrollIntoViewCentered(this RadGridView pGridView, object pItem)
         {
             pGridView.CurrentItem = pItem;
-        }
-
-        public static void AcquireFocus(this Telerik.Windows.Controls.RadDataForm pDataForm)
-        {
-            pDataForm.Focus();
-        }
-
-        /// <summary>
-        /// Voert de actie uit op de UI-thread, na wat daar al klaarstaat
-        /// </summary>
-        public static void AfterBegunInvoke(this Dispatcher pDispatcher, Action pAction)
-        {
-            pDispatcher.BeginInvoke(pAction);
         }
 
         /// <summary>

@@ -379,7 +379,7 @@ namespace BoxOffice.SL.Views
 
             this.cmbCapGroupFilter.SelectionChanged += delegate(object sender, Telerik.Windows.Controls.SelectionChangedEventArgs e)
             {
-                if (this.cmbCapGroupFilter.HasOpenDropDown == false)
+                if (this.cmbCapGroupFilter.IsDropDownOpen == false)
                     this.DoSelectionChangedOnCmbCapGroupFilter();
             };
 
@@ -390,7 +390,7 @@ namespace BoxOffice.SL.Views
 
             this.cmbRanks.SelectionChanged += delegate(object sender, Telerik.Windows.Controls.SelectionChangedEventArgs e)
             {
-                if (this.cmbRanks.HasOpenDropDown == false)
+                if (this.cmbRanks.IsDropDownOpen == false)
                     this.CmbRanksSelectionChanged(sender, e);
             };
 
@@ -583,7 +583,7 @@ namespace BoxOffice.SL.Views
                     {
 
                         _loadingManager.ShowLoading();
-                        BoxOfficeManager.UpdateOrderDetails(pDetail1).ContinueWith(pX => this.Dispatcher.AfterBegunInvoke(() =>
+                        BoxOfficeManager.UpdateOrderDetails(pDetail1).ContinueWith(pX => this.Dispatcher.BeginInvoke(() =>
                         {
                             _loadingManager.HideLoading();
                             if (pX.IsFaulted || pX.IsCanceled || pX.Result == null)

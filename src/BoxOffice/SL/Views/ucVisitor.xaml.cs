@@ -498,7 +498,7 @@ namespace BoxOffice.SL.Views
             {
                 _selectedDataForm.ValidationSummary.Errors.Clear();
             }
-            _radDataFormQuickVisitor.AcquireFocus();
+            _radDataFormQuickVisitor.Focus();
         }
 
         /// <summary>
