@@ -89,11 +89,12 @@ namespace NormeVan.Views
                 cmbCardTypes.ItemsSource = _cardTypes;
                 if (_cardTypes.Any())
                     cmbCardTypes.SelectedIndex = 0;
+                // een onbekende kaart krijgt het gekozen kaarttype, dus pas zoeken als de kaarttypes er zijn
+                if (!string.IsNullOrWhiteSpace(InitCode))
+                    SearchCard();
             });
 
             tbCardCode.Text = InitCode ?? string.Empty;
-            if (!string.IsNullOrWhiteSpace(InitCode))
-                SearchCard();
         }
 
         #endregion
